@@ -1,0 +1,70 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace ThreeDoors.Host
+{
+    /// <summary>
+    /// Builds what the Unity editor would have saved: the prefabs the graphs load by name, and the
+    /// scene of build index 0 (see DESIGN.md). Every object is active when the scene loads.
+    /// </summary>
+    public static class Scene
+    {
+        public const string DoorSetPrefab = "DoorSet";
+
+        /// <summary>Registers the prefabs and level 0; afterBuild runs once the scene is built, before it wakes.</summary>
+        public static void Register(System.Action afterBuild)
+        {
+            BuildDoorSet();
+            Player.AddLevel(0, () =>
+            {
+                Build();
+                if (afterBuild != null) afterBuild();
+            });
+        }
+
+        static void BuildDoorSet()
+        {
+            GameObject set = Resources.CreatePrefab(DoorSetPrefab);
+            for (int i = 1; i <= 3; i++)
+            {
+                GameObject door = new GameObject("Door " + i);
+                door.transform.parent = set.transform;
+                door.transform.localPosition = new Vector3((i - 2) * 1.5f, 1f, 0f);
+            }
+        }
+
+        static void Build()
+        {
+            GameObject master = new GameObject("_uScript");
+            master.AddComponent<uScript_MasterComponent>();
+
+            GameObject spawn = Place("DoorSpawn", new Vector3(0f, 0f, 10f));
+            Main_ThreeDoors_Component main = new GameObject("Main").AddComponent<Main_ThreeDoors_Component>();
+            main.DoorPrefab = DoorSetPrefab;
+            main.DoorSpawn = spawn;
+            main.Cloud_CW = Place("Cloud_CW", new Vector3(-3f, 4f, 6f));
+            main.Cloud_CCW = Place("Cloud_CCW", new Vector3(3f, 4f, 6f));
+
+            GameObject canvas = new GameObject("Canvas");
+            foreach (string name in new[] { "Button", "Start_SatanHead", "Start Screen Text", "EndScreenText" })
+                new GameObject(name).transform.parent = canvas.transform;
+            Label(canvas, "Text - AdTimer", "10");
+        }
+
+        static GameObject Place(string name, Vector3 position)
+        {
+            GameObject g = new GameObject(name);
+            g.transform.position = position;
+            return g;
+        }
+
+        static Text Label(GameObject canvas, string name, string text)
+        {
+            GameObject g = new GameObject(name);
+            g.transform.parent = canvas.transform;
+            Text label = g.AddComponent<Text>();
+            label.text = text;
+            return label;
+        }
+    }
+}

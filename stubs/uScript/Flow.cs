@@ -1,0 +1,115 @@
+// Stand-in for the uScript flow and value nodes: gates, delays, comparisons and setters. Each does
+// its work in the call and leaves its output sockets as flags that the graph reads after it.
+// Written from the way src/ calls them.
+using System;
+using UnityEngine;
+
+/// <summary>Lets In through while open; closes itself after AutoCloseCount passes (0: never).</summary>
+public class uScriptCon_Gate : uScriptLogic
+{
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+    public event uScriptEventHandler Out;
+
+    bool m_Initialised, m_Open;
+    int m_Passed;
+
+    public void In(bool StartOpen, int AutoCloseCount, out bool IsOpen)
+    {
+        Init(StartOpen);
+        bool pass = m_Open;
+        if (pass && AutoCloseCount > 0 && ++m_Passed >= AutoCloseCount) m_Open = false;
+        IsOpen = m_Open;
+        if (pass && Out != null) Out(this, EventArgs.Empty);
+    }
+
+    public void Open(bool StartOpen, int AutoCloseCount, out bool IsOpen) { Init(StartOpen); Set(true, out IsOpen); }
+    public void Close(bool StartOpen, int AutoCloseCount, out bool IsOpen) { Init(StartOpen); Set(false, out IsOpen); }
+    public void Toggle(bool StartOpen, int AutoCloseCount, out bool IsOpen) { Init(StartOpen); Set(!m_Open, out IsOpen); }
+
+    void Init(bool startOpen)
+    {
+        if (m_Initialised) return;
+        m_Initialised = true;
+        m_Open = startOpen;
+    }
+
+    void Set(bool open, out bool isOpen)
+    {
+        m_Open = open;
+        m_Passed = 0;
+        isOpen = open;
+    }
+}
+
+/// <summary>
+/// Waits Duration seconds (or one frame with SingleFrame). The graph polls DrivenDelay each frame
+/// while it returns true; AfterDelay is set on the poll where the wait ends.
+/// </summary>
+public class uScriptAct_Delay : uScriptLogic
+{
+    bool m_Running, m_SingleFrame;
+    float m_End;
+    int m_StartFrame;
+
+    public bool AfterDelay { get; private set; }
+
+    public void In(float Duration, bool SingleFrame)
+    {
+        m_Running = true;
+        m_SingleFrame = SingleFrame;
+        m_End = Time.time + Duration;
+        m_StartFrame = Time.frameCount;
+        AfterDelay = false;
+    }
+
+    public void Stop(float Duration, bool SingleFrame)
+    {
+        m_Running = false;
+        AfterDelay = false;
+    }
+
+    public bool DrivenDelay()
+    {
+        AfterDelay = false;
+        if (!m_Running) return false;
+        if (m_SingleFrame ? Time.frameCount > m_StartFrame : Time.time >= m_End - 1e-4f)
+        {
+            m_Running = false;
+            AfterDelay = true;
+        }
+        return true;
+    }
+}
+
+public class uScriptAct_SetBool : uScriptLogic
+{
+    public bool Out { get; private set; }
+    public bool SetTrue { get; private set; }
+    public bool SetFalse { get; private set; }
+
+    public void True(out bool Target) { Target = true; Set(true); }
+    public void False(out bool Target) { Target = false; Set(false); }
+
+    void Set(bool value)
+    {
+        Out = true;
+        SetTrue = value;
+        SetFalse = !value;
+    }
+}
+
+public class uScriptCon_CompareBool : uScriptLogic
+{
+    public bool True { get; private set; }
+    public bool False { get; private set; }
+
+    public void In(bool Bool) { True = Bool; False = !Bool; }
+}
+
+/// <summary>Compares two strings exactly (ordinal, case-sensitive).</summary>
+public class uScriptCon_CompareString : uScriptLogic
+{
+    public bool Same { get; private set; }
+
+    public void In(string A, string B) { Same = string.Equals(A, B, StringComparison.Ordinal); }
+}
