@@ -29,16 +29,58 @@ namespace ThreeDoors.Host
             Application.logMessageReceived += (condition, stackTrace, type) => Events.Add(type + ": " + condition);
             Scene.Register(afterBuild);
             Player.LoadLevel(0);
+            ListenToMaster();
         }
 
-        public void Frame() { Player.Step(FrameTime); }
+        public void Frame()
+        {
+            Player.Step(FrameTime);
+            ListenToMaster();
+            foreach (AudioSource source in UnityEngine.Object.FindObjectsOfType<AudioSource>())
+            {
+                float last;
+                bool started = source.isPlaying && (!m_SoundTimes.TryGetValue(source, out last) || source.time < last);
+                m_SoundTimes[source] = source.isPlaying ? source.time : float.PositiveInfinity;
+                if (started) Events.Add("sound: " + source.clip.name + " on " + source.name);
+            }
+        }
+
+        readonly Dictionary<AudioSource, float> m_SoundTimes = new Dictionary<AudioSource, float>();
+        uScript_ReceiveSignal m_Master;
+
+        /// <summary>Hears the signals that reach the master object, as the graphs do.</summary>
+        void ListenToMaster()
+        {
+            GameObject master = uScript_MasterComponent.LatestMaster;
+            uScript_ReceiveSignal receiver = master == null ? null : master.GetComponent<uScript_ReceiveSignal>();
+            if (receiver == null || receiver == m_Master) return;
+            m_Master = receiver;
+            receiver.OnReceiveSignal += (sender, e) => Events.Add("signal: " + e.Signal.Replace("\n", "\\n"));
+        }
 
         public void Wait(float seconds)
         {
             for (int i = (int)Math.Round(seconds / FrameTime); i > 0; i--) Frame();
         }
 
-        /// <summary>A left click: the button is down for one frame and up the next.</summary>
+        /// <summary>Clicks with the mouse over door 1, 2 or 3 (left to right) of the current set.</summary>
+        public void ClickDoor(int door)
+        {
+            GameObject set = GameObject.Find(Scene.DoorSetPrefab + "(Clone)");
+            Point(set.transform.GetChild(door - 1).position);
+            Click();
+        }
+
+        /// <summary>Clicks with the mouse over the ground, in front of the doors.</summary>
+        public void ClickGround()
+        {
+            Point(new Vector3(0f, 0f, -2f));
+            Click();
+        }
+
+        void Point(Vector3 world) { Input.mousePosition = Camera.main.WorldToScreenPoint(world); }
+
+        /// <summary>A left click where the mouse is: the button is down for one frame and up the next.</summary>
         public void Click()
         {
             Input.SetKey(KeyCode.Mouse0, true);
@@ -62,8 +104,14 @@ namespace ThreeDoors.Host
                 case "click" when words.Length == 1:
                     Click();
                     break;
+                case "click" when words[1] == "ground":
+                    ClickGround();
+                    break;
+                case "click" when words[1] == "1" || words[1] == "2" || words[1] == "3":
+                    ClickDoor(int.Parse(words[1]));
+                    break;
                 default:
-                    return "commands: wait S | click | quit\n";
+                    return "commands: wait S | click | click N (door 1-3) | click ground | quit\n";
             }
             return Report();
         }

@@ -10,6 +10,7 @@ namespace ThreeDoors.Host
     public static class Scene
     {
         public const string DoorSetPrefab = "DoorSet";
+        public const int ClickLayer = 9;
 
         /// <summary>Registers the prefabs and level 0; afterBuild runs once the scene is built, before it wakes.</summary>
         public static void Register(System.Action afterBuild)
@@ -22,14 +23,25 @@ namespace ThreeDoors.Host
             });
         }
 
+        /// <summary>A blank clip of that many seconds: the game's sounds are art this example has not got.</summary>
+        static AudioClip Clip(string name, float seconds)
+        {
+            return AudioClip.Create(name, (int)(seconds * 44100), 1, 44100, false);
+        }
+
+        /// <summary>Three doors left to right, each clickable (a box collider on layer 9) and tinted.</summary>
         static void BuildDoorSet()
         {
             GameObject set = Resources.CreatePrefab(DoorSetPrefab);
+            AudioClip open = Clip("door open", 0.6f);
             for (int i = 1; i <= 3; i++)
             {
-                GameObject door = new GameObject("Door " + i);
+                GameObject door = new GameObject("Door " + i) { layer = ClickLayer };
                 door.transform.parent = set.transform;
                 door.transform.localPosition = new Vector3((i - 2) * 1.5f, 1f, 0f);
+                door.AddComponent<BoxCollider>().size = new Vector3(1f, 2f, 0.1f);
+                door.AddComponent<Renderer>();
+                door.AddComponent<Door_Component>().SND_DoorOpen = open;
             }
         }
 
@@ -37,6 +49,14 @@ namespace ThreeDoors.Host
         {
             GameObject master = new GameObject("_uScript");
             master.AddComponent<uScript_MasterComponent>();
+
+            GameObject camera = Place("Main Camera", new Vector3(0f, 1f, -4.78f));
+            camera.tag = "MainCamera";
+            camera.AddComponent<Camera>();
+            Place("Audio Source Door", Vector3.zero).AddComponent<AudioSource>();
+            GameObject ground = Place("Ground", Vector3.zero);
+            ground.layer = ClickLayer;
+            ground.AddComponent<BoxCollider>().size = new Vector3(40f, 0.1f, 40f);
 
             GameObject spawn = Place("DoorSpawn", new Vector3(0f, 0f, 10f));
             Main_ThreeDoors_Component main = new GameObject("Main").AddComponent<Main_ThreeDoors_Component>();

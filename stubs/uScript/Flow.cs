@@ -113,3 +113,72 @@ public class uScriptCon_CompareString : uScriptLogic
 
     public void In(string A, string B) { Same = string.Equals(A, B, StringComparison.Ordinal); }
 }
+
+/// <summary>Adds up every number of A and B.</summary>
+public class uScriptAct_AddFloat : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(float[] A, float[] B, out float FloatResult, out int IntResult)
+    {
+        FloatResult = 0f;
+        foreach (float f in A) FloatResult += f;
+        foreach (float f in B) FloatResult += f;
+        IntResult = (int)FloatResult;
+        Out = true;
+    }
+}
+
+public class uScriptAct_GetComponentsVector3 : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(Vector3 InputVector3, out float X, out float Y, out float Z)
+    {
+        X = InputVector3.x;
+        Y = InputVector3.y;
+        Z = InputVector3.z;
+        Out = true;
+    }
+}
+
+public class uScriptAct_SetComponentsVector3 : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(float X, float Y, float Z, out Vector3 OutputVector3)
+    {
+        OutputVector3 = new Vector3(X, Y, Z);
+        Out = true;
+    }
+}
+
+/// <summary>Reads one colour of a list: the first, the last, a random one or the one at Index.</summary>
+public class uScriptAct_AccessListColor : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void First(Color[] List, int Index, out Color Value) { Pick(List, 0, out Value); }
+    public void Last(Color[] List, int Index, out Color Value) { Pick(List, List.Length - 1, out Value); }
+    public void Random(Color[] List, int Index, out Color Value) { Pick(List, UnityEngine.Random.Range(0, List.Length), out Value); }
+    public void AtIndex(Color[] List, int Index, out Color Value) { Pick(List, Index, out Value); }
+
+    void Pick(Color[] list, int index, out Color value)
+    {
+        Out = index >= 0 && index < list.Length;
+        value = Out ? list[index] : new Color();
+    }
+}
+
+/// <summary>Delivers a signal at once to the uScript_ReceiveSignal of the object signalled.</summary>
+public class uScriptAct_SendSignal : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void SendSignal(GameObject objectToSignal, string signalName)
+    {
+        Out = true;
+        uScript_ReceiveSignal receiver = objectToSignal == null ? null : objectToSignal.GetComponent<uScript_ReceiveSignal>();
+        if (receiver != null) receiver.ReceiveSignal(signalName);
+    }
+}

@@ -126,3 +126,82 @@ public class uScriptAct_ControlGameObjectRotate : uScriptLogic
         Target.transform.Rotate(new Vector3(0f, 0f, angle), useLocal ? Space.Self : Space.World);
     }
 }
+
+/// <summary>Turns the targets by Degrees about the "x", "y" or "z" axis over Seconds, once or looping.</summary>
+public class uScriptAct_Rotate : uScriptLogic
+{
+    GameObject[] m_Targets = new GameObject[0];
+    Vector3 m_Axis;
+    float m_Degrees, m_Seconds, m_Start, m_Applied;
+    bool m_Loop, m_Turning;
+
+    public void In(GameObject[] Target, float Degrees, string Axis, float Seconds, bool Loop)
+    {
+        m_Targets = Target.Where(t => t != null).ToArray();
+        string axis = Axis.ToLowerInvariant();
+        m_Axis = axis == "x" ? Vector3.right : axis == "z" ? Vector3.forward : Vector3.up;
+        m_Degrees = Degrees;
+        m_Seconds = Seconds;
+        m_Loop = Loop;
+        m_Start = Time.time;
+        m_Applied = 0f;
+        m_Turning = true;
+    }
+
+    public void Update()
+    {
+        if (!m_Turning) return;
+        float t = m_Seconds > 0f ? (Time.time - m_Start) / m_Seconds : 1f;
+        if (!m_Loop && t >= 1f) { t = 1f; m_Turning = false; }
+        float angle = m_Degrees * t;
+        foreach (GameObject g in m_Targets)
+            if (g != null) g.transform.Rotate(m_Axis * (angle - m_Applied), Space.Self);
+        m_Applied = angle;
+    }
+}
+
+public class uScriptAct_GetPositionAndRotation : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject Target, bool GetLocal, out Vector3 Position, out Quaternion Rotation, out Vector3 EulerAngles, out Vector3 Forward, out Vector3 Up, out Vector3 Right)
+    {
+        Transform t = Target.transform;
+        Position = GetLocal ? t.localPosition : t.position;
+        Rotation = GetLocal ? t.localRotation : t.rotation;
+        EulerAngles = Rotation.eulerAngles;
+        Forward = t.rotation * Vector3.forward;
+        Up = t.rotation * Vector3.up;
+        Right = t.rotation * Vector3.right;
+        Out = true;
+    }
+}
+
+/// <summary>
+/// Same when A and B are one object (or share the tag or name, when asked). A null on either side
+/// is never the same when ReportNull is set.
+/// </summary>
+public class uScriptCon_CompareGameObjects : uScriptLogic
+{
+    public bool Same { get; private set; }
+    public bool Different { get { return !Same; } }
+
+    public void In(GameObject A, GameObject B, bool CompareByTag, bool CompareByName, bool ReportNull)
+    {
+        if (A == null || B == null) Same = A == null && B == null && !ReportNull;
+        else Same = A == B || (CompareByTag && A.tag == B.tag) || (CompareByName && A.name == B.name);
+    }
+}
+
+/// <summary>Sets the colour of one material (MatChannel) of each target's renderer.</summary>
+public class uScriptAct_AssignMaterialColor : uScriptLogic
+{
+    public void In(GameObject[] Target, Color MatColor, int MatChannel)
+    {
+        foreach (GameObject g in Target)
+        {
+            Renderer r = g == null ? null : g.GetComponent<Renderer>();
+            if (r != null && MatChannel < r.materials.Length) r.materials[MatChannel].color = MatColor;
+        }
+    }
+}
