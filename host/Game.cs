@@ -22,20 +22,22 @@ namespace ThreeDoors.Host
 
         public Game() : this(null) { }
 
-        /// <param name="afterBuild">Runs once the scene is built, before its objects wake.</param>
+        /// <param name="afterBuild">Runs each time the scene is built, before its objects wake.</param>
         public Game(Action afterBuild)
         {
             Player.Reset();
             Application.logMessageReceived += (condition, stackTrace, type) => Events.Add(type + ": " + condition);
-            Scene.Register(afterBuild);
+            Scene.Register(() =>
+            {
+                ListenToMaster();
+                if (afterBuild != null) afterBuild();
+            });
             Player.LoadLevel(0);
-            ListenToMaster();
         }
 
         public void Frame()
         {
             Player.Step(FrameTime);
-            ListenToMaster();
             foreach (AudioSource source in UnityEngine.Object.FindObjectsOfType<AudioSource>())
             {
                 float last;
@@ -46,15 +48,11 @@ namespace ThreeDoors.Host
         }
 
         readonly Dictionary<AudioSource, float> m_SoundTimes = new Dictionary<AudioSource, float>();
-        uScript_ReceiveSignal m_Master;
 
-        /// <summary>Hears the signals that reach the master object, as the graphs do.</summary>
+        /// <summary>Hears the signals that reach the master object, ahead of the graphs.</summary>
         void ListenToMaster()
         {
-            GameObject master = uScript_MasterComponent.LatestMaster;
-            uScript_ReceiveSignal receiver = master == null ? null : master.GetComponent<uScript_ReceiveSignal>();
-            if (receiver == null || receiver == m_Master) return;
-            m_Master = receiver;
+            uScript_ReceiveSignal receiver = GameObject.Find("_uScript").AddComponent<uScript_ReceiveSignal>();
             receiver.OnReceiveSignal += (sender, e) => Events.Add("signal: " + e.Signal.Replace("\n", "\\n"));
         }
 

@@ -49,11 +49,18 @@ namespace ThreeDoors.Host
         {
             GameObject master = new GameObject("_uScript");
             master.AddComponent<uScript_MasterComponent>();
+            Scoring_Component scoring = master.AddComponent<Scoring_Component>();
+            scoring.SND_LevelStart = Clip("level start", 1f);
+            scoring.SND_GotCoin = Clip("got coin", 0.5f);
+            scoring.SND_SatanLaugh = Clip("satan laugh", 1f);
+            scoring.SND_GotNuthin = Clip("got nothing", 0.5f);
+            scoring.SND_GameOver = Clip("game over", 1.5f);
 
             GameObject camera = Place("Main Camera", new Vector3(0f, 1f, -4.78f));
             camera.tag = "MainCamera";
             camera.AddComponent<Camera>();
             Place("Audio Source Door", Vector3.zero).AddComponent<AudioSource>();
+            Place("Audio Source Main", Vector3.zero).AddComponent<AudioSource>();
             GameObject ground = Place("Ground", Vector3.zero);
             ground.layer = ClickLayer;
             ground.AddComponent<BoxCollider>().size = new Vector3(40f, 0.1f, 40f);
@@ -69,6 +76,8 @@ namespace ThreeDoors.Host
             foreach (string name in new[] { "Button", "Start_SatanHead", "Start Screen Text", "EndScreenText" })
                 new GameObject(name).transform.parent = canvas.transform;
             Label(canvas, "Text - AdTimer", "10");
+            Label(canvas, "Text - ScoreNumber", "000000");
+            Label(canvas, "Text - TokenNumber", "000000");
         }
 
         static GameObject Place(string name, Vector3 position)

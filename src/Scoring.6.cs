@@ -535,6 +535,7 @@ public partial class Scoring : uScriptLogic
             return;
          }
          logic_uScriptCon_CompareString_A_116 = local_113_System_String;
+         logic_uScriptCon_CompareString_B_116 = local_112_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_116.In( logic_uScriptCon_CompareString_A_116, logic_uScriptCon_CompareString_B_116 );
          bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_116 . Same;
          if ( test_0 == true )

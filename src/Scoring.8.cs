@@ -6,9 +6,6 @@ using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 
 
-[FriendlyNameAttribute("Untitled", "")]
-[System.Serializable]
-[NodePath("Graphs")]
 public partial class Scoring : uScriptLogic
 {
     private void Relay_True_369()

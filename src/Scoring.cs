@@ -24,9 +24,9 @@ public partial class Scoring : uScriptLogic
    /// </summary>
    private bool m_RegisteredForEvents = false;
    /// <summary>
-   /// Execution starts in the Normal state, and the breakpoint flag below starts false.
+   /// No relay is waiting to resume at first, and the breakpoint flag below starts false.
    /// </summary>
-   private ContinueExecution m_ContinueExecution = ContinueExecution.Normal;
+   private ContinueExecution m_ContinueExecution = null;
    private bool m_Breakpoint = false;
    private int relayCallCount = 0;
    
@@ -202,10 +202,10 @@ public partial class Scoring : uScriptLogic
    private int logic_uScriptAct_AddInt_IntResult_132 = default(int);
    private float logic_uScriptAct_AddInt_FloatResult_132 = default(float);
    /// <summary>
-   /// This level-load index is 1, while the one at line 157 is 0. The two loads target different
-   /// build indices, so swapping them changes which scene each path opens.
+   /// Both game-over paths reload build index 0, as the one at line 238 does: the game is one
+   /// scene, its start screen included.
    /// </summary>
-   private System.Int32 logic_uScriptAct_LoadLevelByIndex_index_133 = (System.Int32)1;
+   private System.Int32 logic_uScriptAct_LoadLevelByIndex_index_133 = (System.Int32)0;
    private System.Int32 logic_uScriptCon_CompareInt_A_134 = (System.Int32)0;
    /// <summary>
    /// B is 1 against an A of 0, so before A is assigned the two values differ.

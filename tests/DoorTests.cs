@@ -49,14 +49,14 @@ public class DoorTests
         game.ClickGround();
         game.Wait(0.3f);
         Assert.Equal(new[] { 0f, 0f, 0f }, new[] { Turn(1), Turn(2), Turn(3) });
-        Assert.DoesNotContain(game.Events, e => e.StartsWith("sound:") || e.StartsWith("signal:"));
+        Assert.DoesNotContain(game.Events, e => e.StartsWith("sound: door") || e.StartsWith("signal:"));
 
         game.ClickDoor(1);
         game.ClickDoor(2);
         game.Wait(0.3f);
         Assert.Equal(85f, Turn(1), 2);
         Assert.Equal(0f, Turn(2), 2);
-        Assert.Single(game.Events, e => e.StartsWith("sound:"));
+        Assert.Single(game.Events, e => e.StartsWith("sound: door"));
     }
 
     [Fact]

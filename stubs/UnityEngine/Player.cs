@@ -45,6 +45,7 @@ namespace UnityEngine
         }
 
         internal static void RequestLevel(int index) { s_PendingLevel = index; }
+        internal static bool LevelPending { get { return s_PendingLevel >= 0; } }
 
         /// <summary>Runs one frame of deltaTime seconds.</summary>
         public static void Step(float deltaTime)

@@ -97,6 +97,7 @@ namespace UnityEngine
         public static event LogCallback logMessageReceived;
 
         public static int loadedLevel { get; internal set; }
+        public static bool isLoadingLevel { get { return Player.LevelPending; } }
 
         /// <summary>Loads the level of that build index at the end of this frame.</summary>
         public static void LoadLevel(int index) { Player.RequestLevel(index); }

@@ -85,3 +85,22 @@ public class uScript_GraphEvents : uScriptLogic
 
     void Raise(uScriptEventHandler handler) { if (handler != null) handler(this, EventArgs.Empty); }
 }
+
+/// <summary>Raises uScriptStart on its first Start and uScriptLateStart on its first LateUpdate, once each.</summary>
+public class uScript_Global : MonoBehaviour
+{
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+    public event uScriptEventHandler uScriptStart;
+    public event uScriptEventHandler uScriptLateStart;
+
+    bool m_LateStarted;
+
+    void Start() { if (uScriptStart != null) uScriptStart(this, EventArgs.Empty); }
+
+    void LateUpdate()
+    {
+        if (m_LateStarted) return;
+        m_LateStarted = true;
+        if (uScriptLateStart != null) uScriptLateStart(this, EventArgs.Empty);
+    }
+}

@@ -205,3 +205,29 @@ public class uScriptAct_AssignMaterialColor : uScriptLogic
         }
     }
 }
+
+/// <summary>
+/// Loads the level of a build index at the end of the frame; Loaded follows on the first Update
+/// after it has loaded. Every load replaces the scene (the destroyOtherObjects flag is always set
+/// in src/).
+/// </summary>
+public class uScriptAct_LoadLevelByIndex : uScriptLogic
+{
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+    public event uScriptEventHandler Loaded;
+
+    bool m_Loading;
+
+    public void In(int index, bool destroyOtherObjects, bool blockUntilLoaded)
+    {
+        Application.LoadLevel(index);
+        m_Loading = true;
+    }
+
+    public void Update()
+    {
+        if (!m_Loading || Application.isLoadingLevel) return;
+        m_Loading = false;
+        if (Loaded != null) Loaded(this, EventArgs.Empty);
+    }
+}
