@@ -16,6 +16,11 @@ namespace ThreeDoors.Host
         public static void Register(System.Action afterBuild)
         {
             BuildDoorSet();
+            // Blank placeholders for the art: a reward's looks are not this example's to make.
+            foreach (string name in new[] { "1_coin", "Nothing", "UnReward", "ToonFire - Explosion 1 +Glow PS" })
+                Resources.CreatePrefab(name);
+            Resources.CreatePrefab("MyBanner").tag = "Ad4Penalty";
+            Resources.CreatePrefab("AdBox for Animation").tag = "Ad4Anims";
             Player.AddLevel(0, () =>
             {
                 Build();
@@ -71,6 +76,9 @@ namespace ThreeDoors.Host
             main.DoorSpawn = spawn;
             main.Cloud_CW = Place("Cloud_CW", new Vector3(-3f, 4f, 6f));
             main.Cloud_CCW = Place("Cloud_CCW", new Vector3(3f, 4f, 6f));
+
+            Place("RewardSpawn", new Vector3(0f, 1f, 1f)).AddComponent<RewardSpawn_Component>();
+            Place("WorldCenter", new Vector3(0f, 1f, -2f));
 
             GameObject canvas = new GameObject("Canvas");
             foreach (string name in new[] { "Button", "Start_SatanHead", "Start Screen Text", "EndScreenText" })

@@ -373,7 +373,7 @@ public partial class RewardSpawn : uScriptLogic
             this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_30 = this.local_SpawnedRewardObject_UnityEngine_GameObject /* UnityEngine.GameObject */;
             this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_30 = (UnityEngine.Vector3)local_31_UnityEngine_Vector3;
             this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_30 = (System.Single)CoinMoveTime;
-            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_30 = (iTween.EaseType)local_32_EaseType;
+            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_30 = (EaseType)local_32_EaseType;
             // The tween is started without waiting. Relay_In_29 runs right after it, and the
             // timing relies on both using CoinMoveTime.
             iTweenExtensions.MoveTo (this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_30);

@@ -153,20 +153,51 @@ public class uScriptAct_SetComponentsVector3 : uScriptLogic
     }
 }
 
-/// <summary>Reads one colour of a list: the first, the last, a random one or the one at Index.</summary>
-public class uScriptAct_AccessListColor : uScriptLogic
+/// <summary>Reads one item of a list: the first, the last, a random one or the one at Index.</summary>
+public class uScriptAct_AccessList<T> : uScriptLogic
 {
     public bool Out { get; private set; }
 
-    public void First(Color[] List, int Index, out Color Value) { Pick(List, 0, out Value); }
-    public void Last(Color[] List, int Index, out Color Value) { Pick(List, List.Length - 1, out Value); }
-    public void Random(Color[] List, int Index, out Color Value) { Pick(List, UnityEngine.Random.Range(0, List.Length), out Value); }
-    public void AtIndex(Color[] List, int Index, out Color Value) { Pick(List, Index, out Value); }
+    public void First(T[] List, int Index, out T Value) { Pick(List, 0, out Value); }
+    public void Last(T[] List, int Index, out T Value) { Pick(List, List.Length - 1, out Value); }
+    public void Random(T[] List, int Index, out T Value) { Pick(List, UnityEngine.Random.Range(0, List.Length), out Value); }
+    public void AtIndex(T[] List, int Index, out T Value) { Pick(List, Index, out Value); }
 
-    void Pick(Color[] list, int index, out Color value)
+    void Pick(T[] list, int index, out T value)
     {
         Out = index >= 0 && index < list.Length;
-        value = Out ? list[index] : new Color();
+        value = Out ? list[index] : default(T);
+    }
+}
+
+public class uScriptAct_AccessListColor : uScriptAct_AccessList<Color> { }
+
+public class uScriptAct_AccessListString : uScriptAct_AccessList<string> { }
+
+/// <summary>
+/// Times how long it has run: Update adds each frame's time while it runs. Each call reports the
+/// seconds so far; Started is set by StartTimer alone, CheckedTime by CheckTime alone.
+/// </summary>
+public class uScriptAct_Stopwatch : uScriptLogic
+{
+    float m_Seconds;
+    bool m_Running;
+
+    public bool Started { get; private set; }
+    public bool CheckedTime { get; private set; }
+
+    public void StartTimer(out float Seconds) { m_Running = true; Report(true, false, out Seconds); }
+    public void Stop(out float Seconds) { m_Running = false; Report(false, false, out Seconds); }
+    public void ResetTimer(out float Seconds) { m_Seconds = 0f; Report(false, false, out Seconds); }
+    public void CheckTime(out float Seconds) { Report(false, true, out Seconds); }
+
+    public void Update() { if (m_Running) m_Seconds += Time.deltaTime; }
+
+    void Report(bool started, bool checkedTime, out float seconds)
+    {
+        Started = started;
+        CheckedTime = checkedTime;
+        seconds = m_Seconds;
     }
 }
 

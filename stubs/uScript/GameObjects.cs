@@ -24,9 +24,10 @@ public class uScriptAct_Destroy : uScriptLogic
         Out = true;
     }
 
-    /// <summary>True while a destroy is pending and on the tick it completes.</summary>
+    /// <summary>True while a destroy is pending and on the tick it completes; Out belongs to In alone.</summary>
     public bool WaitOneTick()
     {
+        Out = false;
         ObjectsDestroyed = false;
         if (!m_Waiting) return false;
         if (m_Targets.All(t => t == null))
@@ -229,5 +230,32 @@ public class uScriptAct_LoadLevelByIndex : uScriptLogic
         if (!m_Loading || Application.isLoadingLevel) return;
         m_Loading = false;
         if (Loaded != null) Loaded(this, EventArgs.Empty);
+    }
+}
+
+public class uScriptAct_SetGameObjectScale : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(GameObject[] Target, Vector3 Scale)
+    {
+        foreach (GameObject g in Target) if (g != null) g.transform.localScale = Scale;
+        Out = true;
+    }
+}
+
+/// <summary>Finds the active objects with a tag.</summary>
+public class uScriptAct_GetGameObjectsByTag : uScriptLogic
+{
+    public bool Out { get; private set; }
+    public bool GameObjectsNotFound { get; private set; }
+
+    public void In(string Tag, out GameObject FirstGameObject, out GameObject[] GameObjects, out int GameObjectCount)
+    {
+        GameObjects = GameObject.FindGameObjectsWithTag(Tag);
+        FirstGameObject = GameObjects.FirstOrDefault();
+        GameObjectCount = GameObjects.Length;
+        GameObjectsNotFound = GameObjectCount == 0;
+        Out = true;
     }
 }

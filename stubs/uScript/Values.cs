@@ -16,6 +16,31 @@ public class uScriptAct_AddInt : uScriptLogic
     }
 }
 
+public class uScriptAct_SubtractInt : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(int A, int B, out int IntResult, out float FloatResult)
+    {
+        IntResult = A - B;
+        FloatResult = IntResult;
+        Out = true;
+    }
+}
+
+/// <summary>Rounds to the nearest whole number, halves away from zero.</summary>
+public class uScriptAct_RoundFloat : uScriptLogic
+{
+    public bool Out { get; private set; }
+
+    public void In(float Target, out float FloatResult, out int IntResult)
+    {
+        FloatResult = (float)System.Math.Round(Target, System.MidpointRounding.AwayFromZero);
+        IntResult = (int)FloatResult;
+        Out = true;
+    }
+}
+
 public class uScriptAct_SetInt : uScriptLogic
 {
     public bool Out { get; private set; }
