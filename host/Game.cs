@@ -76,6 +76,17 @@ namespace ThreeDoors.Host
             Click();
         }
 
+        /// <summary>
+        /// Presses the skip-ad button, as the scene's button does: only while it shows, and the press
+        /// lets RewardSpawn spend tokens on the ad.
+        /// </summary>
+        public void Skip()
+        {
+            if (GameObject.Find("Button") != null)
+                GameObject.Find("RewardSpawn").GetComponent<RewardSpawn_Component>().CanSpendTokens = true;
+            Frame();
+        }
+
         void Point(Vector3 world) { Input.mousePosition = Camera.main.WorldToScreenPoint(world); }
 
         /// <summary>A left click where the mouse is: the button is down for one frame and up the next.</summary>
@@ -102,6 +113,9 @@ namespace ThreeDoors.Host
                 case "click" when words.Length == 1:
                     Click();
                     break;
+                case "skip" when words.Length == 1:
+                    Skip();
+                    break;
                 case "click" when words[1] == "ground":
                     ClickGround();
                     break;
@@ -109,7 +123,7 @@ namespace ThreeDoors.Host
                     ClickDoor(int.Parse(words[1]));
                     break;
                 default:
-                    return "commands: wait S | click | click N (door 1-3) | click ground | quit\n";
+                    return "commands: wait S | click | click N (door 1-3) | click ground | skip | quit\n";
             }
             return Report();
         }

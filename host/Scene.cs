@@ -19,8 +19,12 @@ namespace ThreeDoors.Host
             // Blank placeholders for the art: a reward's looks are not this example's to make.
             foreach (string name in new[] { "1_coin", "Nothing", "UnReward", "ToonFire - Explosion 1 +Glow PS" })
                 Resources.CreatePrefab(name);
-            Resources.CreatePrefab("MyBanner").tag = "Ad4Penalty";
-            Resources.CreatePrefab("AdBox for Animation").tag = "Ad4Anims";
+            foreach (string name in new[] { "MyBanner", "AdBox for Animation" })
+            {
+                GameObject ad = Resources.CreatePrefab(name);
+                ad.tag = name == "MyBanner" ? "Ad4Penalty" : "Ad4Anims";
+                ad.AddComponent<Ad_Component>();
+            }
             Player.AddLevel(0, () =>
             {
                 Build();

@@ -80,7 +80,7 @@ public class RewardTests
     }
 
     [Fact]
-    public void J6_EachSatanQueuesABannerWhoseTimerCountsDownUntilItIsRemoved()
+    public void J6_EachSatanQueuesABannerWithACountdownAndEachSkippedAdBringsTheNext()
     {
         Game game = Hiding("UnReward");
         OpenADoorAndWaitFor(game, "signal: StartTimer");
@@ -89,23 +89,20 @@ public class RewardTests
         Assert.Equal("10", Label("Text - AdTimer"));
         game.Wait(4f);
         Assert.Equal("6", Label("Text - AdTimer"));
-        game.Wait(6f);
-        Assert.Equal("0", Label("Text - AdTimer"));
 
         OpenADoorAndWaitFor(game, "signal: GotSatan");
         game.Wait(1.2f);
-        Assert.Null(Find("Text - AdTimer")); // past 0 the countdown hides; the second ad waits its turn
         Assert.Single(GameObject.FindGameObjectsWithTag("Ad4Penalty"));
 
-        Object.Destroy(Find("MyBanner(Clone)"));
-        game.Frame();
-        Send("BannerDeletedSeft");
-        game.Frame();
+        Send("TokenSpent");
+        game.Wait(0.1f);
         Assert.Single(GameObject.FindGameObjectsWithTag("Ad4Penalty"));
         Assert.NotNull(Find("Button"));
+        Assert.Equal("10", Label("Text - AdTimer"));
 
         Send("TokenSpent");
         game.Frame();
+        Assert.Empty(GameObject.FindGameObjectsWithTag("Ad4Penalty"));
         Assert.Null(Find("Button"));
         Assert.Null(Find("Text - AdTimer"));
     }

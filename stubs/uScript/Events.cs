@@ -104,3 +104,18 @@ public class uScript_Global : MonoBehaviour
         if (uScriptLateStart != null) uScriptLateStart(this, EventArgs.Empty);
     }
 }
+
+/// <summary>Raises its GameObject's enable, disable and destroy for the graphs listening.</summary>
+public class uScript_GameObject : MonoBehaviour
+{
+    public delegate void uScriptEventHandler(object sender, EventArgs args);
+    public event uScriptEventHandler EnableEvent;
+    public event uScriptEventHandler DisableEvent;
+    public event uScriptEventHandler DestroyEvent;
+
+    void OnEnable() { Raise(EnableEvent); }
+    void OnDisable() { Raise(DisableEvent); }
+    void OnDestroy() { Raise(DestroyEvent); }
+
+    void Raise(uScriptEventHandler handler) { if (handler != null) handler(this, EventArgs.Empty); }
+}

@@ -42,14 +42,14 @@ public class uScriptCon_Gate : uScriptLogic
 }
 
 /// <summary>
-/// Waits Duration seconds (or one frame with SingleFrame). The graph polls DrivenDelay each frame
-/// while it returns true; AfterDelay is set on the poll where the wait ends.
+/// Waits Duration seconds, or Duration frames (at least one) with SingleFrame. The graph polls
+/// DrivenDelay each frame while it returns true; AfterDelay is set on the poll where the wait ends.
 /// </summary>
 public class uScriptAct_Delay : uScriptLogic
 {
     bool m_Running, m_SingleFrame;
     float m_End;
-    int m_StartFrame;
+    int m_EndFrame;
 
     public bool AfterDelay { get; private set; }
 
@@ -58,7 +58,7 @@ public class uScriptAct_Delay : uScriptLogic
         m_Running = true;
         m_SingleFrame = SingleFrame;
         m_End = Time.time + Duration;
-        m_StartFrame = Time.frameCount;
+        m_EndFrame = Time.frameCount + Math.Max(1, (int)Duration);
         AfterDelay = false;
     }
 
@@ -72,7 +72,7 @@ public class uScriptAct_Delay : uScriptLogic
     {
         AfterDelay = false;
         if (!m_Running) return false;
-        if (m_SingleFrame ? Time.frameCount > m_StartFrame : Time.time >= m_End - 1e-4f)
+        if (m_SingleFrame ? Time.frameCount >= m_EndFrame : Time.time >= m_End - 1e-4f)
         {
             m_Running = false;
             AfterDelay = true;
@@ -112,6 +112,14 @@ public class uScriptCon_CompareString : uScriptLogic
     public bool Same { get; private set; }
 
     public void In(string A, string B) { Same = string.Equals(A, B, StringComparison.Ordinal); }
+}
+
+/// <summary>True when Target holds Value (ordinal, case-sensitive).</summary>
+public class uScriptCon_StringContains : uScriptLogic
+{
+    public bool True { get; private set; }
+
+    public void In(string Target, string Value) { True = !string.IsNullOrEmpty(Target) && Target.Contains(Value); }
 }
 
 /// <summary>Adds up every number of A and B.</summary>

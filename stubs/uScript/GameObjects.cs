@@ -259,3 +259,11 @@ public class uScriptAct_GetGameObjectsByTag : uScriptLogic
         Out = true;
     }
 }
+
+/// <summary>True when the object carries one of the tags.</summary>
+public class uScriptCon_GameObjectHasTag : uScriptLogic
+{
+    public bool HasTag { get; private set; }
+
+    public void In(GameObject GameObject, string[] Tag) { HasTag = GameObject != null && Tag.Contains(GameObject.tag); }
+}

@@ -1,0 +1,82 @@
+using System.Linq;
+using ThreeDoors.Host;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class AdTests
+{
+    static GameObject Find(string name) { return GameObject.Find(name); }
+    static string Label(string name) { return Find(name).GetComponent<Text>().text; }
+
+    /// <summary>A game whose doors always hide a Satan head, starting with that many tokens; its first ad is up.</summary>
+    static Game WithAnAd(int tokens)
+    {
+        Game game = new Game(() =>
+        {
+            Find("RewardSpawn").GetComponent<RewardSpawn_Component>().RewardString = new[] { "UnReward" };
+            Find("_uScript").GetComponent<Scoring_Component>().Tokens_Starting = tokens;
+        });
+        game.Wait(0.6f);
+        game.ClickDoor(2);
+        while (!game.Events.Contains("signal: StartTimer")) game.Frame();
+        return game;
+    }
+
+    [Fact]
+    public void J6_APenaltyBannerRemovesItselfAfterItsDelayAndTheButtonHidesWhenNoneIsLeft()
+    {
+        Game game = WithAnAd(10);
+        GameObject banner = Find("MyBanner(Clone)");
+        game.Wait(10f);
+        Assert.True(banner != null, "the banner stays its ten seconds");
+        Assert.DoesNotContain("signal: BannerDeletedSeft", game.Events);
+
+        game.Wait(0.5f);
+        Assert.True(banner == null, "then it removes itself");
+        Assert.Contains("signal: BannerDeletedSeft", game.Events);
+        Assert.Null(Find("Button"));
+        Assert.Null(Find("Text - AdTimer"));
+    }
+
+    [Fact]
+    public void J7_SkippingWhileTheButtonShowsSpendsTokensOnRemovingEveryAdAndCanEndTheGame()
+    {
+        Game game = WithAnAd(3);
+        Assert.NotNull(Find("AdBox for Animation(Clone)"));
+        Assert.Equal("000002", Label("Text - TokenNumber"));
+
+        game.Skip();
+        game.Frame();
+        Assert.Single(game.Events, e => e == "signal: TokenSpent");
+        Assert.Empty(GameObject.FindGameObjectsWithTag("Ad4Penalty").Concat(GameObject.FindGameObjectsWithTag("Ad4Anims")));
+        Assert.Equal("000000", Label("Text - TokenNumber"));
+        Assert.Null(Find("Text - AdTimer"));
+        Assert.Contains("signal: GameOver", game.Events);
+
+        game.Skip();
+        game.Frame();
+        Assert.Single(game.Events, e => e == "signal: TokenSpent");
+    }
+
+    [Fact]
+    public void J8_TheAnimatedAdBoxTurnsFliesUpAndIsRemovedTenSecondsLater()
+    {
+        Game game = new Game(() => Find("RewardSpawn").GetComponent<RewardSpawn_Component>().RewardString = new[] { "UnReward" });
+        game.Wait(0.6f);
+        game.ClickDoor(2);
+        while (Find("AdBox for Animation(Clone)") == null) game.Frame();
+        GameObject box = Find("AdBox for Animation(Clone)");
+        float turn = box.GetComponent<Ad_Component>().Rotate_Ad_Amount.z;
+        Assert.Equal(0f, box.transform.localEulerAngles.z);
+
+        game.Wait(0.2f + 0.6f);
+        Assert.Equal(new Vector3(0f, 5f, -4f), box.transform.position);
+        game.Wait(0.4f);
+        Assert.Equal(turn, box.transform.localEulerAngles.z, 3);
+        game.Wait(8.9f);
+        Assert.True(box != null, "the box stays ten seconds");
+        game.Wait(0.2f);
+        Assert.True(box == null, "then it is removed");
+    }
+}
