@@ -1,25 +1,16 @@
 using System.Linq;
 using ThreeDoors.Host;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
+using static Play;
 
 public class AdTests
 {
-    static GameObject Find(string name) { return GameObject.Find(name); }
-    static string Label(string name) { return Find(name).GetComponent<Text>().text; }
-
-    /// <summary>A game whose doors always hide a Satan head, starting with that many tokens; its first ad is up.</summary>
+    /// <summary>A game whose doors hide Satan heads, starting with that many tokens; its first ad is up.</summary>
     static Game WithAnAd(int tokens)
     {
-        Game game = new Game(() =>
-        {
-            Find("RewardSpawn").GetComponent<RewardSpawn_Component>().RewardString = new[] { "UnReward" };
-            Find("_uScript").GetComponent<Scoring_Component>().Tokens_Starting = tokens;
-        });
-        game.Wait(0.6f);
-        game.ClickDoor(2);
-        while (!game.Events.Contains("signal: StartTimer")) game.Frame();
+        Game game = Ready("UnReward", tokens);
+        OpenADoorAndWaitFor(game, "signal: StartTimer");
         return game;
     }
 
@@ -62,8 +53,7 @@ public class AdTests
     [Fact]
     public void J8_TheAnimatedAdBoxTurnsFliesUpAndIsRemovedTenSecondsLater()
     {
-        Game game = new Game(() => Find("RewardSpawn").GetComponent<RewardSpawn_Component>().RewardString = new[] { "UnReward" });
-        game.Wait(0.6f);
+        Game game = Ready("UnReward");
         game.ClickDoor(2);
         while (Find("AdBox for Animation(Clone)") == null) game.Frame();
         GameObject box = Find("AdBox for Animation(Clone)");

@@ -2,18 +2,13 @@ using System.Linq;
 using ThreeDoors.Host;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 public class DoorTests
 {
     static GameObject Set() { return GameObject.Find(Scene.DoorSetPrefab + "(Clone)"); }
     static float Turn(int door) { return Set().transform.GetChild(door - 1).localEulerAngles.y; }
 
-    static Game Ready()
-    {
-        Game game = new Game();
-        game.Wait(0.6f);
-        return game;
-    }
 
     [Fact]
     public void J2_ClickedDoorSwingsPlaysItsSoundMovesTheCameraThenSignalsTheRewardAndTheMove()

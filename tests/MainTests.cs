@@ -2,14 +2,13 @@ using System.Linq;
 using ThreeDoors.Host;
 using UnityEngine;
 using Xunit;
+using static Play;
 
 // The player is one static world: tests take turns with it.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class MainTests
 {
-    static bool Shown(string name) { return GameObject.Find(name) != null; }
-
     [Fact]
     public void J1_DoorSetSlidesInAndStartScreenWaitsForFirstClick()
     {

@@ -1,30 +1,11 @@
 using System.Linq;
 using ThreeDoors.Host;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
+using static Play;
 
 public class RewardTests
 {
-    static GameObject Find(string name) { return GameObject.Find(name); }
-    static string Label(string name) { return Find(name).GetComponent<Text>().text; }
-    static void Send(string signal) { new uScriptAct_SendSignal().SendSignal(uScript_MasterComponent.LatestMaster, signal); }
-
-    /// <summary>A game whose doors always hide this reward, ready for a click.</summary>
-    static Game Hiding(string reward)
-    {
-        Game game = new Game(() => Find("RewardSpawn").GetComponent<RewardSpawn_Component>().RewardString = new[] { reward });
-        game.Wait(0.6f);
-        return game;
-    }
-
-    static void OpenADoorAndWaitFor(Game game, string e)
-    {
-        int before = game.Events.Count(x => x == e);
-        game.ClickDoor(2);
-        while (game.Events.Count(x => x == e) == before) game.Frame();
-    }
-
     /// <summary>
     /// Within a second the reward comes to rest at the z given, where the camera was (the camera
     /// itself glides along x while the door opens).
@@ -43,7 +24,7 @@ public class RewardTests
     [Fact]
     public void J4_TheRewardBehindADoorIsRevealed()
     {
-        Game game = Hiding("1_coin");
+        Game game = Ready("1_coin");
         OpenADoorAndWaitFor(game, "signal: GotCoin");
         GameObject coin = Find("1_coin(Clone)");
         Assert.Equal(new Vector3(0f, 1f, 1f), coin.transform.position);
@@ -60,12 +41,12 @@ public class RewardTests
         Assert.True(coin == null, "the coin is gone");
         Assert.InRange(nearest, 0f, 0.05f);
 
-        game = Hiding("Nothing");
+        game = Ready("Nothing");
         OpenADoorAndWaitFor(game, "signal: GotNuthin");
         game.Frame();
         Assert.Null(Find("Nothing(Clone)"));
 
-        game = Hiding("UnReward");
+        game = Ready("UnReward");
         OpenADoorAndWaitFor(game, "signal: GotSatan");
         GameObject head = Find("UnReward(Clone)");
         Assert.True(FliesInFrontOfTheCamera(game, head, -4f));
@@ -82,7 +63,7 @@ public class RewardTests
     [Fact]
     public void J6_EachSatanQueuesABannerWithACountdownAndEachSkippedAdBringsTheNext()
     {
-        Game game = Hiding("UnReward");
+        Game game = Ready("UnReward");
         OpenADoorAndWaitFor(game, "signal: StartTimer");
         Assert.Equal(Find("WorldCenter").transform.position, Find("MyBanner(Clone)").transform.position);
         Assert.NotNull(Find("Button"));

@@ -1,36 +1,17 @@
 using System.Linq;
 using ThreeDoors.Host;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
+using static Play;
 
 public class ScoringTests
 {
-    static string Label(string name) { return GameObject.Find(name).GetComponent<Text>().text; }
-    static bool Shown(string name) { return GameObject.Find(name) != null; }
     static int Count(Game game, string e) { return game.Events.Count(x => x == e); }
-
-    /// <summary>Sends a signal to the master object, as the graphs' Send Signal node does.</summary>
-    static void Send(string signal) { new uScriptAct_SendSignal().SendSignal(uScript_MasterComponent.LatestMaster, signal); }
-
-    /// <summary>A game whose first scene starts with that many tokens; reloads start as the scene says.</summary>
-    static Game StartingWith(int tokens)
-    {
-        bool first = true;
-        Game game = new Game(() =>
-        {
-            if (first) GameObject.Find("_uScript").GetComponent<Scoring_Component>().Tokens_Starting = tokens;
-            first = false;
-        });
-        game.Wait(0.6f);
-        return game;
-    }
 
     [Fact]
     public void J1_J3_TokensStartAtTenWithTheLevelSoundAndEachOpenedDoorCostsOne()
     {
-        Game game = new Game();
-        game.Wait(0.6f);
+        Game game = Ready();
         Assert.Equal("000010", Label("Text - TokenNumber"));
         Assert.Contains("sound: level start on Audio Source Main", game.Events);
 
@@ -42,8 +23,7 @@ public class ScoringTests
     [Fact]
     public void J5_EachRewardScoresWhenItsSoundEndsAndEveryTenthAndHundredthScoreIsSignalled()
     {
-        Game game = new Game();
-        game.Wait(0.6f);
+        Game game = Ready();
         Send("GotNuthin");
         Assert.Equal("000000", Label("Text - ScoreNumber"));
         game.Wait(0.6f);
@@ -74,7 +54,7 @@ public class ScoringTests
     [Fact]
     public void J9_TheLastTokenSpentOnADoorEndsTheGameAndLevelZeroReloads()
     {
-        Game game = StartingWith(1);
+        Game game = Ready(tokens: 1);
         game.ClickDoor(2);
         while (!game.Events.Contains("signal: GameOver")) game.Frame();
         Assert.Equal("signal: MoveDoor", game.Events[game.Events.IndexOf("signal: GameOver") - 1]);
@@ -93,7 +73,7 @@ public class ScoringTests
     [Fact]
     public void J9_SpendingTheLastTokensOnAnAdEndsTheGameStopsTheDoorsAndLevelZeroReloads()
     {
-        Game game = StartingWith(2);
+        Game game = Ready(tokens: 2);
         Send("TokenSpent");
         Assert.Contains("signal: GameOver", game.Events);
         Assert.Equal("000000", Label("Text - TokenNumber"));

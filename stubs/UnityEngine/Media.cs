@@ -40,15 +40,15 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        float m_Started = float.NegativeInfinity;
+        float m_PlayedAt = float.NegativeInfinity;
 
-        public bool isPlaying { get { return clip != null && Time.time - m_Started < clip.length; } }
+        public bool isPlaying { get { return clip != null && Time.time - m_PlayedAt < clip.length; } }
 
         /// <summary>Seconds into the clip, while it plays.</summary>
-        public float time { get { return isPlaying ? Time.time - m_Started : 0f; } }
+        public float time { get { return isPlaying ? Time.time - m_PlayedAt : 0f; } }
 
-        public void Play() { m_Started = Time.time; }
-        public void Stop() { m_Started = float.NegativeInfinity; }
+        public void Play() { m_PlayedAt = Time.time; }
+        public void Stop() { m_PlayedAt = float.NegativeInfinity; }
     }
 
     public static class Random
