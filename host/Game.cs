@@ -16,9 +16,10 @@ namespace ThreeDoors.Host
     {
         public const float FrameTime = 0.02f;
 
-        /// <summary>What happened since the last report: log lines, as they came.</summary>
+        /// <summary>What happened, in order: log lines, each sound as it starts, each signal that reaches the master.</summary>
         public readonly List<string> Events = new List<string>();
         int m_Reported;
+        readonly Dictionary<AudioSource, float> m_SoundTimes = new Dictionary<AudioSource, float>();
 
         public Game() : this(null) { }
 
@@ -35,6 +36,7 @@ namespace ThreeDoors.Host
             Player.LoadLevel(0);
         }
 
+        /// <summary>Runs one frame and notes the sounds that started in it.</summary>
         public void Frame()
         {
             Player.Step(FrameTime);
@@ -46,8 +48,6 @@ namespace ThreeDoors.Host
                 if (started) Events.Add("sound: " + source.clip.name + " on " + source.name);
             }
         }
-
-        readonly Dictionary<AudioSource, float> m_SoundTimes = new Dictionary<AudioSource, float>();
 
         /// <summary>Hears the signals that reach the master object, ahead of the graphs.</summary>
         void ListenToMaster()

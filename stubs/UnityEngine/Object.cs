@@ -36,9 +36,7 @@ namespace UnityEngine
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
         public static void Destroy(Object obj, float t) { if (!IsNull(obj)) Player.QueueDestroy(obj, Time.time + t); }
 
-        public static Object Instantiate(Object original) { return Player.Clone(original, null, null); }
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Player.Clone(original, position, rotation); }
-        public static T Instantiate<T>(T original) where T : Object { return (T)Player.Clone(original, null, null); }
 
         /// <summary>The active, loaded objects of the type (assets and inactive objects left out).</summary>
         public static T[] FindObjectsOfType<T>() where T : Object
@@ -100,14 +98,6 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() where T : class { return m_Components.Where(c => !c.m_Destroyed).OfType<T>().FirstOrDefault(); }
-        public Component GetComponent(Type type) { return m_Components.FirstOrDefault(c => !c.m_Destroyed && type.IsInstanceOfType(c)); }
-        public T[] GetComponents<T>() where T : class { return m_Components.Where(c => !c.m_Destroyed).OfType<T>().ToArray(); }
-        public T GetComponentInChildren<T>() where T : class
-        {
-            return GetComponent<T>() ?? transform.m_Children.Select(t => t.gameObject.GetComponentInChildren<T>()).FirstOrDefault(c => c != null);
-        }
-
-        public bool CompareTag(string tag) { return this.tag == tag; }
 
         public static GameObject Find(string name)
         {

@@ -40,7 +40,6 @@ namespace UnityEngine
             if (!s_Levels.ContainsKey(index)) throw new ArgumentException("Level " + index + " is not in the build settings");
             foreach (GameObject g in SceneObjects().Where(g => g.transform.parent == null)) DestroyNow(g);
             s_Destroys.Clear();
-            Application.loadedLevel = index;
             Deferred(() => { s_Levels[index](); return null; }, SceneObjects);
         }
 
@@ -164,7 +163,7 @@ namespace UnityEngine
             if (g.transform.parent != null) g.transform.parent.m_Children.Remove(g.transform);
         }
 
-        internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
+        internal static Object Clone(Object original, Vector3 position, Quaternion rotation)
         {
             GameObject source = original as GameObject ?? ((Component)original).gameObject;
             Dictionary<Object, Object> map = new Dictionary<Object, Object>();
@@ -175,8 +174,8 @@ namespace UnityEngine
                 copy.name = source.name + "(Clone)";
                 foreach (KeyValuePair<Object, Object> pair in map.ToList())
                     if (pair.Key is Component && !(pair.Key is Transform)) CopyFields(pair.Key, pair.Value, map);
-                if (position.HasValue) copy.transform.position = position.Value;
-                if (rotation.HasValue) copy.transform.rotation = rotation.Value;
+                copy.transform.position = position;
+                copy.transform.rotation = rotation;
                 return map[original];
             }, () => Hierarchy(copy));
         }

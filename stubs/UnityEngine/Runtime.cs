@@ -37,9 +37,6 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode key) { return s_Frame.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return s_Frame.Contains(key) && !s_Previous.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return !s_Frame.Contains(key) && s_Previous.Contains(key); }
-        public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
-        public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
         public static bool anyKey { get { return s_Frame.Count > 0; } }
 
         /// <summary>Unity's default input axes; the joystick-only ones read 0 without a joystick.</summary>
@@ -96,7 +93,6 @@ namespace UnityEngine
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         public static event LogCallback logMessageReceived;
 
-        public static int loadedLevel { get; internal set; }
         public static bool isLoadingLevel { get { return Player.LevelPending; } }
 
         /// <summary>Loads the level of that build index at the end of this frame.</summary>
