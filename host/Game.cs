@@ -113,6 +113,9 @@ namespace ThreeDoors.Host
                 case "click" when words.Length == 1:
                     Click();
                     break;
+                case "break" when words.Length == 2:
+                    uScript_MasterComponent.LatestMasterComponent.Breakpoints.Add(words[1]);
+                    break;
                 case "skip" when words.Length == 1:
                     Skip();
                     break;
@@ -123,7 +126,7 @@ namespace ThreeDoors.Host
                     ClickDoor(int.Parse(words[1]));
                     break;
                 default:
-                    return "commands: wait S | click | click N (door 1-3) | click ground | skip | quit\n";
+                    return "commands: wait S | click | click N (door 1-3) | click ground | skip | break GUID | quit\n";
             }
             return Report();
         }

@@ -85,7 +85,7 @@ namespace UnityEngine
         /// Unity's editor pauses here; a built player carries on. The host has no editor, so the
         /// request is reported on the log channel for it to show.
         /// </summary>
-        public static void Break() { Application.Report("Debug.Break", LogType.Assert); }
+        public static void Break() { Application.Report("Debug.Break", LogType.Log); }
     }
 
     public static class Application
