@@ -56,7 +56,7 @@ namespace UnityEngine
                 foreach (MonoBehaviour b in Live()) { if (b.m_Started && IsLive(b)) b.Send(message); }
             ProcessDestroys();
             Input.EndFrame();
-            if (s_PendingLevel >= 0)
+            if (LevelPending)
             {
                 int level = s_PendingLevel;
                 s_PendingLevel = -1;
