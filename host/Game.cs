@@ -23,6 +23,7 @@ namespace ThreeDoors.Host
 
         public Game() : this(null) { }
 
+        /// <summary>Loads the scene and runs its first frame, as Unity does before anything is shown.</summary>
         /// <param name="afterBuild">Runs each time the scene is built, before its objects wake.</param>
         public Game(Action afterBuild)
         {
@@ -34,6 +35,7 @@ namespace ThreeDoors.Host
                 if (afterBuild != null) afterBuild();
             });
             Player.LoadLevel(0);
+            Frame();
         }
 
         /// <summary>Runs one frame and notes the sounds that started in it.</summary>

@@ -33,6 +33,11 @@ public class AdTests
     [Fact]
     public void J7_SkippingWhileTheButtonShowsSpendsTokensOnRemovingEveryAdAndCanEndTheGame()
     {
+        Game fresh = new Game();
+        fresh.Skip();
+        Assert.DoesNotContain("signal: TokenSpent", fresh.Events);
+        Assert.Equal("000010", Label("Text - TokenNumber"));
+
         Game game = WithAnAd(3);
         Assert.NotNull(Find("AdBox for Animation(Clone)"));
         Assert.Equal("000002", Label("Text - TokenNumber"));

@@ -35,14 +35,18 @@ public class MainTests
     public void J10_NodeValuesReachTheMasterAndABreakpointHoldsTheNodeUntilTheNextUpdate()
     {
         const string spawnPrefabNode = "e9510ddc-7627-4ae2-9e07-ff53669707e2";
-        Game game = new Game(() => GameObject.Find("_uScript").GetComponent<uScript_MasterComponent>().Breakpoints.Add(spawnPrefabNode));
+        bool spawnedAtBreak = true;
+        Game game = new Game(() =>
+        {
+            GameObject.Find("_uScript").GetComponent<uScript_MasterComponent>().Breakpoints.Add(spawnPrefabNode);
+            Application.logMessageReceived += (condition, stackTrace, type) =>
+            {
+                if (condition.Contains("uScript BREAK Node:Spawn_Prefab")) spawnedAtBreak = GameObject.Find("DoorSet(Clone)") != null;
+            };
+        });
         uScript_MasterComponent master = uScript_MasterComponent.LatestMasterComponent;
 
-        Assert.Null(GameObject.Find("DoorSet(Clone)"));
-        Assert.Equal(spawnPrefabNode, master.CurrentBreakpoint);
-        Assert.Contains(game.Events, e => e.Contains("uScript BREAK Node:Spawn_Prefab"));
-
-        game.Frame();
+        Assert.False(spawnedAtBreak, "the break holds the node");
         GameObject set = GameObject.Find("DoorSet(Clone)");
         Assert.NotNull(set);
         game.Frame();
