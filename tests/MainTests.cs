@@ -36,17 +36,22 @@ public class MainTests
     {
         const string spawnPrefabNode = "e9510ddc-7627-4ae2-9e07-ff53669707e2";
         bool spawnedAtBreak = true;
+        string breakpointAtBreak = null;
         Game game = new Game(() =>
         {
             GameObject.Find("_uScript").GetComponent<uScript_MasterComponent>().Breakpoints.Add(spawnPrefabNode);
             Application.logMessageReceived += (condition, stackTrace, type) =>
             {
-                if (condition.Contains("uScript BREAK Node:Spawn_Prefab")) spawnedAtBreak = GameObject.Find("DoorSet(Clone)") != null;
+                if (!condition.StartsWith("uScript BREAK")) return;
+                spawnedAtBreak = GameObject.Find("DoorSet(Clone)") != null;
+                breakpointAtBreak = uScript_MasterComponent.LatestMasterComponent.CurrentBreakpoint;
             };
         });
         uScript_MasterComponent master = uScript_MasterComponent.LatestMasterComponent;
 
         Assert.False(spawnedAtBreak, "the break holds the node");
+        Assert.Equal(spawnPrefabNode, breakpointAtBreak);
+        Assert.Contains(game.Events, e => e.Contains("uScript BREAK Node:Spawn_Prefab"));
         GameObject set = GameObject.Find("DoorSet(Clone)");
         Assert.NotNull(set);
         game.Frame();
