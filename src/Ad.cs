@@ -134,11 +134,11 @@ public class Ad : uScriptLogic
     private bool logic_uScriptCon_GameObjectHasTag_MissingTags_8 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_11 = new uScriptAct_Delay();
     /// <summary>
-    /// Both first-stage delays last 10 seconds and use SingleFrame = true, which is passed to the
+    /// Both first-stage delays last 10 seconds and use SingleFrame = false, which is passed to the
     /// delay node on every In/Stop call.
     /// </summary>
     private float logic_uScriptAct_Delay_Duration_11 = (float)10;
-    private bool logic_uScriptAct_Delay_SingleFrame_11 = (bool)true;
+    private bool logic_uScriptAct_Delay_SingleFrame_11 = (bool)false;
     private bool logic_uScriptAct_Delay_Immediate_11 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_11 = true;
     private bool logic_uScriptAct_Delay_Stopped_11 = true;
@@ -149,7 +149,7 @@ public class Ad : uScriptLogic
     private bool logic_uScriptCon_GameObjectHasTag_MissingTags_18 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_21 = new uScriptAct_Delay();
     private float logic_uScriptAct_Delay_Duration_21 = (float)10;
-    private bool logic_uScriptAct_Delay_SingleFrame_21 = (bool)true;
+    private bool logic_uScriptAct_Delay_SingleFrame_21 = (bool)false;
     private bool logic_uScriptAct_Delay_Immediate_21 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_21 = true;
     private bool logic_uScriptAct_Delay_Stopped_21 = true;

@@ -50,11 +50,12 @@ return String.Empty;
 
 
 /// <summary>
-/// Unlike the getter, this does not check the object for null first. It relies on the sync having
-/// found "Text - AdTimer" before it is called.
+/// Like the getter, this skips the update when "Text - AdTimer" or its Text component is missing.
 /// </summary>
 private void property_text_Detox_ScriptEditor_Parameter_text_143_Set_Refresh() {
-UnityEngine.UI.Text value = property_text_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<UnityEngine.UI.Text>();
+UnityEngine.UI.Text value = null;
+if (null != property_text_Detox_ScriptEditor_Parameter_Instance_143)
+                  value = property_text_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<UnityEngine.UI.Text>();
 if (null != value)
               value.text = property_text_Detox_ScriptEditor_Parameter_text_143;
 }

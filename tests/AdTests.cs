@@ -19,11 +19,11 @@ public class AdTests
     {
         Game game = WithAnAd(10);
         GameObject banner = Find("MyBanner(Clone)");
-        game.Wait(10f);
-        Assert.True(banner != null, "the banner stays its ten seconds");
+        game.Wait(19.9f);
+        Assert.True(banner != null, "the banner stays its two ten-second delays");
         Assert.DoesNotContain("signal: BannerDeletedSeft", game.Events);
 
-        game.Wait(0.5f);
+        game.Wait(0.2f);
         Assert.True(banner == null, "then it removes itself");
         Assert.Contains("signal: BannerDeletedSeft", game.Events);
         Assert.Null(Find("Button"));
@@ -56,16 +56,19 @@ public class AdTests
     }
 
     [Fact]
-    public void J8_TheAnimatedAdBoxTurnsFliesUpAndIsRemovedTenSecondsLater()
+    public void J8_TheAnimatedAdBoxWaitsTenSecondsTurnsFliesUpAndIsRemovedTenSecondsLater()
     {
         Game game = Ready("UnReward");
         game.ClickDoor(2);
         while (Find("AdBox for Animation(Clone)") == null) game.Frame();
         GameObject box = Find("AdBox for Animation(Clone)");
         float turn = box.GetComponent<Ad_Component>().Rotate_Ad_Amount.z;
+        Vector3 start = box.transform.position;
+        game.Wait(9.9f);
+        Assert.Equal(start, box.transform.position);
         Assert.Equal(0f, box.transform.localEulerAngles.z);
 
-        game.Wait(0.2f + 0.6f);
+        game.Wait(0.1f + 0.6f);
         Assert.Equal(new Vector3(0f, 5f, -4f), box.transform.position);
         game.Wait(0.4f);
         Assert.Equal(turn, box.transform.localEulerAngles.z, 3);
