@@ -13,10 +13,10 @@ public partial class RewardSpawn : uScriptLogic
       // instances whose receiver was removed or never added.
       if (null != event_UnityEngine_GameObject_Instance_0)
       {
-         uScript_ReceiveSignal variable = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_ReceiveSignal>();
+         uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_ReceiveSignal>();
          // Removing a new delegate built from the same method works, because delegate equality
          // compares the target and the method, so it removes the one added earlier.
-         if (null != variable) variable.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_0);
+         if (null != receiver) receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_0);
       }
       if (null != event_UnityEngine_GameObject_Instance_87)
       {
@@ -32,18 +32,18 @@ public partial class RewardSpawn : uScriptLogic
       }
       if (null != event_UnityEngine_GameObject_Instance_107)
       {
-         uScript_ReceiveSignal variable = event_UnityEngine_GameObject_Instance_107.GetComponent<uScript_ReceiveSignal>();
-         if (null != variable) variable.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_107);
+         uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_107.GetComponent<uScript_ReceiveSignal>();
+         if (null != receiver) receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_107);
       }
       if (null != event_UnityEngine_GameObject_Instance_116)
       {
-         uScript_ReceiveSignal variable = event_UnityEngine_GameObject_Instance_116.GetComponent<uScript_ReceiveSignal>();
-         if (null != variable) variable.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_116);
+         uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_116.GetComponent<uScript_ReceiveSignal>();
+         if (null != receiver) receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_116);
       }
       if (null != event_UnityEngine_GameObject_Instance_125)
       {
-         uScript_ReceiveSignal variable = event_UnityEngine_GameObject_Instance_125.GetComponent<uScript_ReceiveSignal>();
-         if (null != variable) variable.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_125);
+         uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_125.GetComponent<uScript_ReceiveSignal>();
+         if (null != receiver) receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_125);
       }
       if (null != event_UnityEngine_GameObject_Instance_133)
       {
@@ -57,13 +57,13 @@ public partial class RewardSpawn : uScriptLogic
       }
       if (null != event_UnityEngine_GameObject_Instance_150)
       {
-         uScript_ReceiveSignal variable = event_UnityEngine_GameObject_Instance_150.GetComponent<uScript_ReceiveSignal>();
-         if (null != variable) variable.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_150);
+         uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_150.GetComponent<uScript_ReceiveSignal>();
+         if (null != receiver) receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_150);
       }
       if (null != event_UnityEngine_GameObject_Instance_155)
       {
-         uScript_ReceiveSignal variable = event_UnityEngine_GameObject_Instance_155.GetComponent<uScript_ReceiveSignal>();
-         if (null != variable) variable.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_155);
+         uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_155.GetComponent<uScript_ReceiveSignal>();
+         if (null != receiver) receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_155);
       }
    }
 

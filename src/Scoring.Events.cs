@@ -527,12 +527,12 @@ public partial class Scoring : uScriptLogic
             // AddInt takes arrays and sums every element in both. Each side here holds exactly one
             // value, so the result is score plus Score_Amount. For example, a score of 40 with a
             // Score_Amount of 10 gives 50.
-            System.Collections.Generic.List<int> source4 = new System.Collections.Generic.List<int>();
-            source4.Add(local_Score_System_Int32);
-            logic_uScriptAct_AddInt_A_4 = source4.ToArray();
-            System.Collections.Generic.List<int> source4b = new System.Collections.Generic.List<int>();
-            source4b.Add(Score_Amount);
-            logic_uScriptAct_AddInt_B_4 = source4b.ToArray();
+            System.Collections.Generic.List<int> aList = new System.Collections.Generic.List<int>();
+            aList.Add(local_Score_System_Int32);
+            logic_uScriptAct_AddInt_A_4 = aList.ToArray();
+            System.Collections.Generic.List<int> bList = new System.Collections.Generic.List<int>();
+            bList.Add(Score_Amount);
+            logic_uScriptAct_AddInt_B_4 = bList.ToArray();
             logic_uScriptAct_AddInt_uScriptAct_AddInt_4.In(logic_uScriptAct_AddInt_A_4, logic_uScriptAct_AddInt_B_4, out logic_uScriptAct_AddInt_IntResult_4, out logic_uScriptAct_AddInt_FloatResult_4);
             // The sum is written back to the score before the display chain runs, so IntToString
             // and PadString format the updated value rather than the previous one.

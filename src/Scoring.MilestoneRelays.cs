@@ -16,8 +16,8 @@ public partial class Scoring : uScriptLogic
          {
             return;
          }
-         List<UnityEngine.GameObject> Target_931603;
-         Target_931603 = new List<UnityEngine.GameObject>();
+         List<UnityEngine.GameObject> targetList;
+         targetList = new List<UnityEngine.GameObject>();
          // This only records which object was seen last. It runs when the object changed or when
          // event registration has not happened yet. The call below always targets the current
          // object either way.
@@ -27,8 +27,8 @@ public partial class Scoring : uScriptLogic
          }
          // The audio node takes an array of targets, so the single object is wrapped in a
          // one-element list.
-         Target_931603.Add( local_70_UnityEngine_GameObject );
-         logic_uScriptAct_PlayAudioSource_target_71 = Target_931603.ToArray( );
+         targetList.Add( local_70_UnityEngine_GameObject );
+         logic_uScriptAct_PlayAudioSource_target_71 = targetList.ToArray( );
          // Play and Stop on this node both use the "nothing found" clip, so each one acts on the
          // same clip and target pair.
          logic_uScriptAct_PlayAudioSource_audioClip_71 = SND_GotNuthin;
@@ -50,14 +50,14 @@ public partial class Scoring : uScriptLogic
          {
             return;
          }
-         List<UnityEngine.GameObject> Target_931603;
-         Target_931603 = new List<UnityEngine.GameObject>();
+         List<UnityEngine.GameObject> targetList;
+         targetList = new List<UnityEngine.GameObject>();
          if ( local_70_UnityEngine_GameObject_previous != local_70_UnityEngine_GameObject || !m_RegisteredForEvents )
          {
             local_70_UnityEngine_GameObject_previous = local_70_UnityEngine_GameObject;
          }
-         Target_931603.Add( local_70_UnityEngine_GameObject );
-         logic_uScriptAct_PlayAudioSource_target_71 = Target_931603.ToArray( );
+         targetList.Add( local_70_UnityEngine_GameObject );
+         logic_uScriptAct_PlayAudioSource_target_71 = targetList.ToArray( );
          logic_uScriptAct_PlayAudioSource_audioClip_71 = SND_GotNuthin;
          logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_71.Stop( logic_uScriptAct_PlayAudioSource_target_71, logic_uScriptAct_PlayAudioSource_audioClip_71 );
       }
@@ -98,14 +98,14 @@ public partial class Scoring : uScriptLogic
          {
             return;
          }
-         List<UnityEngine.GameObject> Target_931603;
-         Target_931603 = new List<UnityEngine.GameObject>();
+         List<UnityEngine.GameObject> targetList;
+         targetList = new List<UnityEngine.GameObject>();
          if ( local_73_UnityEngine_GameObject_previous != local_73_UnityEngine_GameObject || !m_RegisteredForEvents )
          {
             local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
          }
-         Target_931603.Add( local_73_UnityEngine_GameObject );
-         logic_uScriptAct_PlayAudioSource_target_74 = Target_931603.ToArray( );
+         targetList.Add( local_73_UnityEngine_GameObject );
+         logic_uScriptAct_PlayAudioSource_target_74 = targetList.ToArray( );
          logic_uScriptAct_PlayAudioSource_audioClip_74 = SND_LevelStart;
          logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_74.Play( logic_uScriptAct_PlayAudioSource_target_74, logic_uScriptAct_PlayAudioSource_audioClip_74 );
       }
@@ -126,14 +126,14 @@ public partial class Scoring : uScriptLogic
          {
             return;
          }
-         List<UnityEngine.GameObject> Target_931603;
-         Target_931603 = new List<UnityEngine.GameObject>();
+         List<UnityEngine.GameObject> targetList;
+         targetList = new List<UnityEngine.GameObject>();
          if ( local_73_UnityEngine_GameObject_previous != local_73_UnityEngine_GameObject || !m_RegisteredForEvents )
          {
             local_73_UnityEngine_GameObject_previous = local_73_UnityEngine_GameObject;
          }
-         Target_931603.Add( local_73_UnityEngine_GameObject );
-         logic_uScriptAct_PlayAudioSource_target_74 = Target_931603.ToArray( );
+         targetList.Add( local_73_UnityEngine_GameObject );
+         logic_uScriptAct_PlayAudioSource_target_74 = targetList.ToArray( );
          logic_uScriptAct_PlayAudioSource_audioClip_74 = SND_LevelStart;
          logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_74.Stop( logic_uScriptAct_PlayAudioSource_target_74, logic_uScriptAct_PlayAudioSource_audioClip_74 );
       }
@@ -672,16 +672,16 @@ public partial class Scoring : uScriptLogic
          {
             return;
          }
-         List<int> A_List_931601;
-         A_List_931601 = new List<int>();
+         List<int> aList;
+         aList = new List<int>();
          // The add node sums int arrays, so the total and the penalty are each wrapped in a
          // one-element list.
-         A_List_931601.Add( local_Tokens_Total_System_Int32 );
-         logic_uScriptAct_AddInt_A_132 = A_List_931601.ToArray( );
-         List<int> B_List_931601;
-         B_List_931601 = new List<int>();
-         B_List_931601.Add( Penalty_Amount );
-         logic_uScriptAct_AddInt_B_132 = B_List_931601.ToArray( );
+         aList.Add( local_Tokens_Total_System_Int32 );
+         logic_uScriptAct_AddInt_A_132 = aList.ToArray( );
+         List<int> bList;
+         bList = new List<int>();
+         bList.Add( Penalty_Amount );
+         logic_uScriptAct_AddInt_B_132 = bList.ToArray( );
          logic_uScriptAct_AddInt_uScriptAct_AddInt_132.In( logic_uScriptAct_AddInt_A_132, logic_uScriptAct_AddInt_B_132, out logic_uScriptAct_AddInt_IntResult_132, out logic_uScriptAct_AddInt_FloatResult_132 );
          local_Tokens_Total_System_Int32 = logic_uScriptAct_AddInt_IntResult_132;
          bool test_0 = logic_uScriptAct_AddInt_uScriptAct_AddInt_132 . Out;

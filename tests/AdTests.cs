@@ -15,7 +15,7 @@ public class AdTests
     }
 
     [Fact]
-    public void J6_APenaltyBannerRemovesItselfAfterItsDelayAndTheButtonHidesWhenNoneIsLeft()
+    public void APenaltyBannerRemovesItselfAfterItsDelayAndTheButtonHidesWhenNoneIsLeft()
     {
         Game game = WithAnAd(10);
         GameObject banner = Find("MyBanner(Clone)");
@@ -31,7 +31,7 @@ public class AdTests
     }
 
     [Fact]
-    public void J7_SkippingWhileTheButtonShowsSpendsTokensOnRemovingEveryAdAndCanEndTheGame()
+    public void SkippingWhileTheButtonShowsSpendsTokensOnRemovingEveryAdAndCanEndTheGame()
     {
         Game fresh = new Game();
         fresh.Skip();
@@ -56,7 +56,7 @@ public class AdTests
     }
 
     [Fact]
-    public void J8_TheAnimatedAdBoxWaitsTenSecondsTurnsFliesUpAndIsRemovedTenSecondsLater()
+    public void TheAnimatedAdBoxWaitsTenSecondsTurnsFliesUpAndIsRemovedTenSecondsLater()
     {
         Game game = Ready("UnReward");
         game.ClickDoor(2);

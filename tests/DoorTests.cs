@@ -11,7 +11,7 @@ public class DoorTests
 
 
     [Fact]
-    public void J2_ClickedDoorSwingsPlaysItsSoundMovesTheCameraThenSignalsTheRewardAndTheMove()
+    public void ClickedDoorSwingsPlaysItsSoundMovesTheCameraThenSignalsTheRewardAndTheMove()
     {
         Game game = Ready();
         Transform camera = Camera.main.transform;
@@ -55,7 +55,7 @@ public class DoorTests
     }
 
     [Fact]
-    public void J3_OnMoveDoorTheSetSlidesOutAndAFreshSetSlidesInWhoseDoorsOpenAgain()
+    public void OnMoveDoorTheSetSlidesOutAndAFreshSetSlidesInWhoseDoorsOpenAgain()
     {
         Game game = Ready();
         GameObject old = Set();

@@ -10,7 +10,7 @@ using static Play;
 public class MainTests
 {
     [Fact]
-    public void J1_DoorSetSlidesInAndStartScreenWaitsForFirstClick()
+    public void DoorSetSlidesInAndStartScreenWaitsForFirstClick()
     {
         Game game = new Game();
         GameObject set = GameObject.Find("DoorSet(Clone)");
@@ -32,7 +32,7 @@ public class MainTests
     }
 
     [Fact]
-    public void J10_NodeValuesReachTheMasterAndABreakpointHoldsTheNodeUntilTheNextUpdate()
+    public void NodeValuesReachTheMasterAndABreakpointHoldsTheNodeUntilTheNextUpdate()
     {
         const string spawnPrefabNode = "e9510ddc-7627-4ae2-9e07-ff53669707e2";
         bool spawnedAtBreak = true;

@@ -22,7 +22,7 @@ public class RewardTests
     }
 
     [Fact]
-    public void J4_TheRewardBehindADoorIsRevealed()
+    public void TheRewardBehindADoorIsRevealed()
     {
         Game game = Ready("1_coin");
         OpenADoorAndWaitFor(game, "signal: GotCoin");
@@ -61,7 +61,7 @@ public class RewardTests
     }
 
     [Fact]
-    public void J6_EachSatanQueuesABannerWithACountdownAndEachSkippedAdBringsTheNext()
+    public void EachSatanQueuesABannerWithACountdownAndEachSkippedAdBringsTheNext()
     {
         Game game = Ready("UnReward");
         OpenADoorAndWaitFor(game, "signal: StartTimer");

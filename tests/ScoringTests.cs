@@ -9,7 +9,7 @@ public class ScoringTests
     static int Count(Game game, string e) { return game.Events.Count(x => x == e); }
 
     [Fact]
-    public void J1_J3_TokensStartAtTenWithTheLevelSoundAndEachOpenedDoorCostsOne()
+    public void TokensStartAtTenWithTheLevelSoundAndEachOpenedDoorCostsOne()
     {
         Game game = Ready();
         Assert.Equal("000010", Label("Text - TokenNumber"));
@@ -21,7 +21,7 @@ public class ScoringTests
     }
 
     [Fact]
-    public void J5_EachRewardScoresWhenItsSoundEndsAndEveryTenthAndHundredthScoreIsSignalled()
+    public void EachRewardScoresWhenItsSoundEndsAndEveryTenthAndHundredthScoreIsSignalled()
     {
         Game game = Ready();
         Send("GotNuthin");
@@ -52,7 +52,7 @@ public class ScoringTests
     }
 
     [Fact]
-    public void J9_TheLastTokenSpentOnADoorEndsTheGameAndLevelZeroReloads()
+    public void TheLastTokenSpentOnADoorEndsTheGameAndLevelZeroReloads()
     {
         Game game = Ready(tokens: 1);
         game.ClickDoor(2);
@@ -71,7 +71,7 @@ public class ScoringTests
     }
 
     [Fact]
-    public void J9_SpendingTheLastTokensOnAnAdEndsTheGameStopsTheDoorsAndLevelZeroReloads()
+    public void SpendingTheLastTokensOnAnAdEndsTheGameStopsTheDoorsAndLevelZeroReloads()
     {
         Game game = Ready(tokens: 2);
         Send("TokenSpent");
