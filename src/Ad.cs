@@ -43,28 +43,28 @@ public class Ad : uScriptLogic
     /// Always overwritten from local_4_System_Single before the delay node is called. The initial
     /// value is never used.
     /// </summary>
-    private float logic_uScriptAct_Delay_Duration_1 = (float)0;
-    private bool logic_uScriptAct_Delay_SingleFrame_1 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_1 = (bool)false;
-    private float logic_uScriptAct_Destroy_DelayTime_2 = (float)0;
-    private bool logic_uScriptAct_Destroy_WaitOneTick_2 = (bool)false;
+    private float logic_uScriptAct_Delay_Duration_1 = 0;
+    private bool logic_uScriptAct_Delay_SingleFrame_1 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_1 = false;
+    private float logic_uScriptAct_Destroy_DelayTime_2 = 0;
+    private bool logic_uScriptAct_Destroy_WaitOneTick_2 = false;
     private GameObject logic_uScriptCon_GameObjectHasTag_GameObject_8 = default(GameObject);
-    private bool logic_uScriptAct_Delay_DrivenDelay_11 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_11 = false;
     private GameObject logic_uScriptCon_GameObjectHasTag_GameObject_18 = default(GameObject);
-    private bool logic_uScriptAct_Delay_DrivenDelay_21 = (bool)false;
-    private float logic_uScriptAct_Delay_Duration_23 = (float)0;
-    private bool logic_uScriptAct_Delay_SingleFrame_23 = (bool)false;
-    private bool logic_uScriptAct_Delay_DrivenDelay_23 = (bool)false;
-    private float logic_uScriptAct_Destroy_DelayTime_25 = (float)0;
-    private bool logic_uScriptAct_Destroy_WaitOneTick_25 = (bool)false;
-    private float logic_uScriptAct_Destroy_DelayTime_30 = (float)0;
-    private bool logic_uScriptAct_Destroy_WaitOneTick_30 = (bool)false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_21 = false;
+    private float logic_uScriptAct_Delay_Duration_23 = 0;
+    private bool logic_uScriptAct_Delay_SingleFrame_23 = false;
+    private bool logic_uScriptAct_Delay_DrivenDelay_23 = false;
+    private float logic_uScriptAct_Destroy_DelayTime_25 = 0;
+    private bool logic_uScriptAct_Destroy_WaitOneTick_25 = false;
+    private float logic_uScriptAct_Destroy_DelayTime_30 = 0;
+    private bool logic_uScriptAct_Destroy_WaitOneTick_30 = false;
     private GameObject logic_uScriptAct_SendSignal_objectToSignal_34 = null;
     private GameObject event_UnityEngine_GameObject_Instance_26 = default(GameObject);
     private GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_15 = default(GameObject);
     private Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_amount_15 = default(Vector3);
-    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_15 = (float)0;
-    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_15 = (float)0;
+    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_15 = 0;
+    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_15 = 0;
     private EaseType method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_15 = default(EaseType);
     private LoopType method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_loopType_15 = LoopType.none;
     private GameObject method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_17 = default(GameObject);
@@ -72,9 +72,9 @@ public class Ad : uScriptLogic
     /// Fixed target position for MoveTo in the animated chain: (0, 5, -4), reached over 0.6
     /// seconds.
     /// </summary>
-    private Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_17 = new Vector3((float)0, (float)5, (float)-4);
+    private Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_17 = new Vector3(0, 5, -4);
     private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_17 = (float)0.6;
-    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_17 = (float)0;
+    private float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_17 = 0;
     private EaseType method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_17 = default(EaseType);
     /// <summary>
     /// Tag that routes an ad into the rotate-and-move chain.
@@ -87,7 +87,7 @@ public class Ad : uScriptLogic
     /// <summary>
     /// Seconds to wait after MoveTo starts before the animated ad is destroyed.
     /// </summary>
-    private float local_24_System_Single = (float)10;
+    private float local_24_System_Single = 10;
     /// <summary>
     /// Holds the name of the last signal received. Relay_OnReceiveSignal_26 tests it for
     /// "TokenSpent".
@@ -106,13 +106,13 @@ public class Ad : uScriptLogic
     /// <summary>
     /// Seconds that the penalty chain waits between the tag check and the signal.
     /// </summary>
-    private float local_4_System_Single = (float)10;
+    private float local_4_System_Single = 10;
     /// <summary>
     /// Public and editable in the inspector. This amount is passed to RotateAdd when the animated
     /// chain runs.
     /// </summary>
-    public Vector3 Rotate_Ad_Amount = new Vector3((float)0, (float)0, (float)1);
-    public float Rotate_Time_ = (float)1;
+    public Vector3 Rotate_Ad_Amount = new Vector3(0, 0, 1);
+    public float Rotate_Time_ = 1;
     private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_0 = new uScript_GraphEvents();
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_1 = new uScriptAct_Delay();
     /// <summary>
@@ -129,7 +129,7 @@ public class Ad : uScriptLogic
     private uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_6 = new uScript_GraphEvents();
     private uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_8 = new uScriptCon_GameObjectHasTag();
     private string[] logic_uScriptCon_GameObjectHasTag_Tag_8 = new string[]{};
-    private bool logic_uScriptCon_GameObjectHasTag_HasAllTags_8 = (bool)true;
+    private bool logic_uScriptCon_GameObjectHasTag_HasAllTags_8 = true;
     private bool logic_uScriptCon_GameObjectHasTag_HasTag_8 = true;
     private bool logic_uScriptCon_GameObjectHasTag_MissingTags_8 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_11 = new uScriptAct_Delay();
@@ -137,19 +137,19 @@ public class Ad : uScriptLogic
     /// Both first-stage delays last 10 seconds and use SingleFrame = false, which is passed to the
     /// delay node on every In/Stop call.
     /// </summary>
-    private float logic_uScriptAct_Delay_Duration_11 = (float)10;
-    private bool logic_uScriptAct_Delay_SingleFrame_11 = (bool)false;
+    private float logic_uScriptAct_Delay_Duration_11 = 10;
+    private bool logic_uScriptAct_Delay_SingleFrame_11 = false;
     private bool logic_uScriptAct_Delay_Immediate_11 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_11 = true;
     private bool logic_uScriptAct_Delay_Stopped_11 = true;
     private uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_18 = new uScriptCon_GameObjectHasTag();
     private string[] logic_uScriptCon_GameObjectHasTag_Tag_18 = new string[]{};
-    private bool logic_uScriptCon_GameObjectHasTag_HasAllTags_18 = (bool)true;
+    private bool logic_uScriptCon_GameObjectHasTag_HasAllTags_18 = true;
     private bool logic_uScriptCon_GameObjectHasTag_HasTag_18 = true;
     private bool logic_uScriptCon_GameObjectHasTag_MissingTags_18 = true;
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_21 = new uScriptAct_Delay();
-    private float logic_uScriptAct_Delay_Duration_21 = (float)10;
-    private bool logic_uScriptAct_Delay_SingleFrame_21 = (bool)false;
+    private float logic_uScriptAct_Delay_Duration_21 = 10;
+    private bool logic_uScriptAct_Delay_SingleFrame_21 = false;
     private bool logic_uScriptAct_Delay_Immediate_21 = true;
     private bool logic_uScriptAct_Delay_AfterDelay_21 = true;
     private bool logic_uScriptAct_Delay_Stopped_21 = true;

@@ -51,9 +51,9 @@ public class Door : uScriptLogic
    /// Signal name that, when received, sets the game-over flag and blocks further door clicks.
    /// </summary>
    private System.String local_21_System_String = "GameOver";
-   private System.String local_22_System_String = (System.String) string.Empty;
+   private System.String local_22_System_String = string.Empty;
    private Vector3 local_27_UnityEngine_Vector3 = new Vector3( 0f , 0f , 0f ); 
-   private System.Single local_29_System_Single = (float)0;
+   private System.Single local_29_System_Single = 0;
    private GameObject local_30_UnityEngine_GameObject = default(GameObject);
    private GameObject local_30_UnityEngine_GameObject_previous = null;
    /// <summary>
@@ -71,7 +71,7 @@ public class Door : uScriptLogic
    /// gives a camera target of (1.45, 1, -4.78).
    /// </summary>
    private System.Single local_37_System_Single = (float)-0.55;
-   private System.Single local_38_System_Single = (float)0;
+   private System.Single local_38_System_Single = 0;
    private GameObject local_39_UnityEngine_GameObject = default(GameObject);
    private GameObject local_39_UnityEngine_GameObject_previous = null;
    /// <summary>
@@ -85,7 +85,7 @@ public class Door : uScriptLogic
    /// duplicated colours are more likely to be chosen. All alphas are 0.
    /// </summary>
    private UnityEngine.Color[] local_49_UnityEngine_ColorArray = new Color[] { new Color( 1f , 1f , 1f , 0f ), new Color( 0.4338235f , 0.4338235f , 0.4338235f , 0f ), new Color( 0.4338235f , 0.4338235f , 0.4338235f , 0f ), new Color( 0.4338235f , 0.4338235f , 0.4338235f , 0f ), new Color( 0.4338235f , 0.4338235f , 0.4338235f , 0f ), new Color( 0.7058824f , 0f , 0f , 0f ), new Color( 0.5661765f , 0.2624739f , 0.02914143f , 0f ), new Color( 0.5661765f , 0.2624739f , 0.02914143f , 0f ), new Color( 0.5661765f , 0.2624739f , 0.02914143f , 0f ), new Color( 0.5661765f , 0.2624739f , 0.02914143f , 0f ) }; 
-   private System.Boolean local_GameIsOver_System_Boolean = (bool) false;
+   private System.Boolean local_GameIsOver_System_Boolean = false;
    uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1 = new uScriptAct_OnInputEventFilter( );
    private bool logic_uScriptAct_OnInputEventFilter_KeyDown_1 = true;
    private bool logic_uScriptAct_OnInputEventFilter_KeyHeld_1 = true;
@@ -93,16 +93,16 @@ public class Door : uScriptLogic
    private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_1;
    uScriptAct_RaycastFromCursor logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_3 = new uScriptAct_RaycastFromCursor( );
    private UnityEngine.Camera logic_uScriptAct_RaycastFromCursor_Camera_3 = default(UnityEngine.Camera);
-   private float logic_uScriptAct_RaycastFromCursor_Distance_3 = (float)100;
+   private float logic_uScriptAct_RaycastFromCursor_Distance_3 = 100;
    /// <summary>
    /// Only colliders on layer 9 are hit by the click ray, so the door must be on that layer to
    /// react.
    /// </summary>
    private UnityEngine.LayerMask logic_uScriptAct_RaycastFromCursor_layerMask_3 = (UnityEngine.LayerMask)( 1 << 9 );
    private bool logic_uScriptAct_RaycastFromCursor_include_3 = true;
-   private bool logic_uScriptAct_RaycastFromCursor_showRay_3 = (bool)false;
+   private bool logic_uScriptAct_RaycastFromCursor_showRay_3 = false;
    private UnityEngine.GameObject logic_uScriptAct_RaycastFromCursor_HitObject_3 = default(UnityEngine.GameObject);
-   private float logic_uScriptAct_RaycastFromCursor_HitDistance_3 = (float)0;
+   private float logic_uScriptAct_RaycastFromCursor_HitDistance_3 = 0;
    private UnityEngine.Vector3 logic_uScriptAct_RaycastFromCursor_HitLocation_3 = default(UnityEngine.Vector3);
    private UnityEngine.Vector3 logic_uScriptAct_RaycastFromCursor_HitNormal_3 = default(UnityEngine.Vector3);
    private bool logic_uScriptAct_RaycastFromCursor_NotObstructed_3 = true;
@@ -112,16 +112,16 @@ public class Door : uScriptLogic
    /// <summary>
    /// The door swings 85 degrees about Y in 0.3 seconds, once per opening, because Loop is false.
    /// </summary>
-   private System.Single logic_uScriptAct_Rotate_Degrees_7 = (float)85;
+   private System.Single logic_uScriptAct_Rotate_Degrees_7 = 85;
    private System.String logic_uScriptAct_Rotate_Axis_7 = "y";
    private System.Single logic_uScriptAct_Rotate_Seconds_7 = (float)0.3;
-   private bool logic_uScriptAct_Rotate_Loop_7 = (bool)false;
+   private bool logic_uScriptAct_Rotate_Loop_7 = false;
    private bool logic_uScriptAct_Rotate_Out_7 = true;
    private UnityEngine.GameObject owner_Connection_6 = default(GameObject);
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_9 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_9 = (float)0;
+   private System.Single logic_uScriptAct_Delay_Duration_9 = 0;
    private bool logic_uScriptAct_Delay_Immediate_9 = true;
-   private System.Boolean logic_uScriptAct_Delay_SingleFrame_9 = (bool) false;
+   private System.Boolean logic_uScriptAct_Delay_SingleFrame_9 = false;
    private bool logic_uScriptAct_Delay_AfterDelay_9 = true;
    private bool logic_uScriptAct_Delay_Stopped_9 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_9 = false;
@@ -142,18 +142,18 @@ public class Door : uScriptLogic
    /// The gate starts open and closes itself after one pass (AutoCloseCount = 1). This is what
    /// limits the door to a single opening.
    /// </summary>
-   private bool logic_uScriptCon_Gate_StartOpen_20 = (bool) true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_20 = (int)1;
-   private bool logic_uScriptCon_Gate_IsOpen_20 = (bool) false;
+   private bool logic_uScriptCon_Gate_StartOpen_20 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_20 = 1;
+   private bool logic_uScriptCon_Gate_IsOpen_20 = false;
    private UnityEngine.GameObject owner_Connection_19 = default(GameObject);
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_24 = new uScriptCon_CompareString( );
-   private System.String logic_uScriptCon_CompareString_A_24 = (System.String) string.Empty;
-   private System.String logic_uScriptCon_CompareString_B_24 = (System.String) string.Empty;
+   private System.String logic_uScriptCon_CompareString_A_24 = string.Empty;
+   private System.String logic_uScriptCon_CompareString_B_24 = string.Empty;
    private bool logic_uScriptCon_CompareString_Same_24 = true;
    private bool logic_uScriptCon_CompareString_Different_24 = true;
    uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_25 = new uScriptAct_GetPositionAndRotation( );
    private UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_25 = default(UnityEngine.GameObject);
-   private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_25 = (bool) false;
+   private bool logic_uScriptAct_GetPositionAndRotation_GetLocal_25 = false;
    private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_25 = default(UnityEngine.Vector3);
    private UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_25 = default(UnityEngine.Quaternion);
    private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_25 = default(UnityEngine.Vector3);
@@ -164,13 +164,13 @@ public class Door : uScriptLogic
    private UnityEngine.GameObject owner_Connection_26 = default(GameObject);
    uScriptAct_GetComponentsVector3 logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_28 = new uScriptAct_GetComponentsVector3( );
    private UnityEngine.Vector3 logic_uScriptAct_GetComponentsVector3_InputVector3_28 = new Vector3( );
-   private float logic_uScriptAct_GetComponentsVector3_X_28 = (float)0;
-   private float logic_uScriptAct_GetComponentsVector3_Y_28 = (float)0;
-   private float logic_uScriptAct_GetComponentsVector3_Z_28 = (float)0;
+   private float logic_uScriptAct_GetComponentsVector3_X_28 = 0;
+   private float logic_uScriptAct_GetComponentsVector3_Y_28 = 0;
+   private float logic_uScriptAct_GetComponentsVector3_Z_28 = 0;
    private bool logic_uScriptAct_GetComponentsVector3_Out_28 = true;
    uScriptAct_SetComponentsVector3 logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_32 = new uScriptAct_SetComponentsVector3( );
-   private float logic_uScriptAct_SetComponentsVector3_X_32 = (float)0;
-   private float logic_uScriptAct_SetComponentsVector3_Y_32 = (float)1;
+   private float logic_uScriptAct_SetComponentsVector3_X_32 = 0;
+   private float logic_uScriptAct_SetComponentsVector3_Y_32 = 1;
    private float logic_uScriptAct_SetComponentsVector3_Z_32 = (float)-4.78;
    private UnityEngine.Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_32 = new Vector3( );
    private bool logic_uScriptAct_SetComponentsVector3_Out_32 = true;
@@ -186,13 +186,13 @@ public class Door : uScriptLogic
    uScriptAct_AddFloat logic_uScriptAct_AddFloat_uScriptAct_AddFloat_36 = new uScriptAct_AddFloat( );
    private System.Single[] logic_uScriptAct_AddFloat_A_36 = new float[]{};
    private System.Single[] logic_uScriptAct_AddFloat_B_36 = new float[]{};
-   private System.Single logic_uScriptAct_AddFloat_FloatResult_36 = (float)0;
-   private System.Int32 logic_uScriptAct_AddFloat_IntResult_36 = (int)0;
+   private System.Single logic_uScriptAct_AddFloat_FloatResult_36 = 0;
+   private System.Int32 logic_uScriptAct_AddFloat_IntResult_36 = 0;
    private bool logic_uScriptAct_AddFloat_Out_36 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_41 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_41 = (float)0;
+   private System.Single logic_uScriptAct_Delay_Duration_41 = 0;
    private bool logic_uScriptAct_Delay_Immediate_41 = true;
-   private System.Boolean logic_uScriptAct_Delay_SingleFrame_41 = (bool) false;
+   private System.Boolean logic_uScriptAct_Delay_SingleFrame_41 = false;
    private bool logic_uScriptAct_Delay_AfterDelay_41 = true;
    private bool logic_uScriptAct_Delay_Stopped_41 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_41 = false;
@@ -203,56 +203,56 @@ public class Door : uScriptLogic
    /// The return move starts as soon as it is called. The 0.8-second hold is provided by delay 41
    /// instead.
    /// </summary>
-   private System.Single method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_42 = (float)0;
+   private System.Single method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_42 = 0;
    private EaseType method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_42 = EaseType.easeInOutQuad;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_43 = new uScriptCon_CompareGameObjects( );
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_43 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_43 = default(UnityEngine.GameObject);
-   private bool logic_uScriptCon_CompareGameObjects_CompareByTag_43 = (bool) false;
-   private bool logic_uScriptCon_CompareGameObjects_CompareByName_43 = (bool) false;
+   private bool logic_uScriptCon_CompareGameObjects_CompareByTag_43 = false;
+   private bool logic_uScriptCon_CompareGameObjects_CompareByName_43 = false;
    /// <summary>
    /// With ReportNull set, a missing hit object or a missing "Ground" object is reported by the
    /// comparison instead of being treated as a match.
    /// </summary>
-   private bool logic_uScriptCon_CompareGameObjects_ReportNull_43 = (bool) true;
+   private bool logic_uScriptCon_CompareGameObjects_ReportNull_43 = true;
    private bool logic_uScriptCon_CompareGameObjects_Same_43 = true;
    private bool logic_uScriptCon_CompareGameObjects_Different_43 = true;
    uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_45 = new uScriptCon_CompareGameObjects( );
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_45 = default(UnityEngine.GameObject);
    private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_45 = default(UnityEngine.GameObject);
-   private bool logic_uScriptCon_CompareGameObjects_CompareByTag_45 = (bool) false;
-   private bool logic_uScriptCon_CompareGameObjects_CompareByName_45 = (bool) false;
-   private bool logic_uScriptCon_CompareGameObjects_ReportNull_45 = (bool) true;
+   private bool logic_uScriptCon_CompareGameObjects_CompareByTag_45 = false;
+   private bool logic_uScriptCon_CompareGameObjects_CompareByName_45 = false;
+   private bool logic_uScriptCon_CompareGameObjects_ReportNull_45 = true;
    private bool logic_uScriptCon_CompareGameObjects_Same_45 = true;
    private bool logic_uScriptCon_CompareGameObjects_Different_45 = true;
    uScript_GraphEvents logic_uScript_GraphEvents_uScript_GraphEvents_46 = new uScript_GraphEvents( );
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_47 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_47 = (float)0;
+   private System.Single logic_uScriptAct_Delay_Duration_47 = 0;
    private bool logic_uScriptAct_Delay_Immediate_47 = true;
    /// <summary>
    /// SingleFrame is true, so Duration 0 counts frames, not seconds. The colour pick waits for
    /// frame updates instead of firing inside the enable call.
    /// </summary>
-   private System.Boolean logic_uScriptAct_Delay_SingleFrame_47 = (bool) true;
+   private System.Boolean logic_uScriptAct_Delay_SingleFrame_47 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_47 = true;
    private bool logic_uScriptAct_Delay_Stopped_47 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_47 = false;
    uScriptAct_AssignMaterialColor logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_48 = new uScriptAct_AssignMaterialColor( );
    private UnityEngine.GameObject[] logic_uScriptAct_AssignMaterialColor_Target_48 = new GameObject[]{};
    private UnityEngine.Color logic_uScriptAct_AssignMaterialColor_MatColor_48 = Color.black;
-   private System.Int32 logic_uScriptAct_AssignMaterialColor_MatChannel_48 = (int)0;
+   private System.Int32 logic_uScriptAct_AssignMaterialColor_MatChannel_48 = 0;
    private bool logic_uScriptAct_AssignMaterialColor_Out_48 = true;
    uScriptAct_AccessListColor logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50 = new uScriptAct_AccessListColor( );
    private UnityEngine.Color[] logic_uScriptAct_AccessListColor_List_50 = new Color[]{};
-   private System.Int32 logic_uScriptAct_AccessListColor_Index_50 = (int)0;
+   private System.Int32 logic_uScriptAct_AccessListColor_Index_50 = 0;
    private UnityEngine.Color logic_uScriptAct_AccessListColor_Value_50 = new Color( );
    private bool logic_uScriptAct_AccessListColor_Out_50 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_51 = new uScriptCon_CompareBool( );
-   private System.Boolean logic_uScriptCon_CompareBool_Bool_51 = (bool) false;
+   private System.Boolean logic_uScriptCon_CompareBool_Bool_51 = false;
    private bool logic_uScriptCon_CompareBool_True_51 = true;
    private bool logic_uScriptCon_CompareBool_False_51 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_54 = new uScriptAct_SetBool( );
-   private System.Boolean logic_uScriptAct_SetBool_Target_54 = (bool) false;
+   private System.Boolean logic_uScriptAct_SetBool_Target_54 = false;
    private bool logic_uScriptAct_SetBool_Out_54 = true;
    private bool logic_uScriptAct_SetBool_SetTrue_54 = true;
    private bool logic_uScriptAct_SetBool_SetFalse_54 = true;
@@ -282,7 +282,7 @@ public class Door : uScriptLogic
       {
          // GameObject.Find returns active objects only, so an inactive camera leaves the raycast
          // camera unset.
-         GameObject gameObject = GameObject.Find( "Main Camera" ) as GameObject;
+         GameObject gameObject = GameObject.Find( "Main Camera" );
          if ( null != gameObject )
          {
             local_4_UnityEngine_Camera = gameObject.GetComponent<UnityEngine.Camera>();
@@ -294,7 +294,7 @@ public class Door : uScriptLogic
       }
       if ( null == local_13_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
-         local_13_UnityEngine_GameObject = GameObject.Find( "Audio Source Door" ) as UnityEngine.GameObject;
+         local_13_UnityEngine_GameObject = GameObject.Find( "Audio Source Door" );
       }
       if ( local_13_UnityEngine_GameObject_previous != local_13_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
@@ -302,7 +302,7 @@ public class Door : uScriptLogic
       }
       if ( null == local_30_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
-         local_30_UnityEngine_GameObject = GameObject.Find( "Main Camera" ) as UnityEngine.GameObject;
+         local_30_UnityEngine_GameObject = GameObject.Find( "Main Camera" );
       }
       if ( local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
@@ -310,7 +310,7 @@ public class Door : uScriptLogic
       }
       if ( null == local_39_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
-         local_39_UnityEngine_GameObject = GameObject.Find( "Main Camera" ) as UnityEngine.GameObject;
+         local_39_UnityEngine_GameObject = GameObject.Find( "Main Camera" );
       }
       if ( local_39_UnityEngine_GameObject_previous != local_39_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
@@ -318,7 +318,7 @@ public class Door : uScriptLogic
       }
       if ( null == local_44_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
-         local_44_UnityEngine_GameObject = GameObject.Find( "Ground" ) as UnityEngine.GameObject;
+         local_44_UnityEngine_GameObject = GameObject.Find( "Ground" );
       }
       if ( local_44_UnityEngine_GameObject_previous != local_44_UnityEngine_GameObject || false == m_RegisteredForEvents )
       {
@@ -688,7 +688,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.In(logic_uScriptAct_OnInputEventFilter_KeyCode_1);
          // if both KeyDown and KeyUp are connected, then it will only trigger KeyPress (can't be KeyDown and KeyUp without triggering KeyPress)
          
-         if ((bool) logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.KeyDown)
+         if (logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1.KeyDown)
          {
              Relay_In_3();
          }
@@ -723,7 +723,7 @@ public class Door : uScriptLogic
          
          // Obstructed means the ray hit a layer-9 collider within 100 units. A click on nothing
          // does nothing.
-         if ((bool) logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_3.Obstructed)
+         if (logic_uScriptAct_RaycastFromCursor_uScriptAct_RaycastFromCursor_3.Obstructed)
          {
              Relay_In_43();
          }
@@ -774,7 +774,7 @@ public class Door : uScriptLogic
          // AfterDelay reports.
          logic_uScriptAct_Delay_DrivenDelay_9 = true;
          
-         if ((bool) logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay)
          {
              Relay_SendSignal_15();
          }
@@ -801,7 +801,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_Delay_uScriptAct_Delay_9.Stop(logic_uScriptAct_Delay_Duration_9, logic_uScriptAct_Delay_SingleFrame_9);
          logic_uScriptAct_Delay_DrivenDelay_9 = true;
          
-         if ((bool) logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay)
          {
              Relay_SendSignal_15();
          }
@@ -874,7 +874,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_PlayAudioSource_audioClip_11 = SND_DoorOpen;
          logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Play(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
          
-         if ((bool) logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Out)
+         if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Out)
          {
              // Out continues as soon as play starts, so the reward delay counts from the start of
              // the sound, not from its end.
@@ -907,7 +907,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_PlayAudioSource_audioClip_11 = SND_DoorOpen;
          logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Stop(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
          
-         if ((bool) logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Out)
+         if (logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Out)
          {
              Relay_In_9();
          }
@@ -932,7 +932,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_SendSignal_signalName_15 = local_14_System_String;
          logic_uScriptAct_SendSignal_uScriptAct_SendSignal_15.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_15, logic_uScriptAct_SendSignal_signalName_15);
          
-         if ((bool) logic_uScriptAct_SendSignal_uScriptAct_SendSignal_15.Out)
+         if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_15.Out)
          {
              Relay_SendSignal_16();
          }
@@ -1096,7 +1096,7 @@ public class Door : uScriptLogic
          logic_uScriptCon_CompareString_uScriptCon_CompareString_24.In(logic_uScriptCon_CompareString_A_24, logic_uScriptCon_CompareString_B_24);
          
          // Only an exact match sets the flag. The flag is never cleared in this graph.
-         if ((bool) logic_uScriptCon_CompareString_uScriptCon_CompareString_24.Same)
+         if (logic_uScriptCon_CompareString_uScriptCon_CompareString_24.Same)
          {
              Relay_True_54();
          }
@@ -1122,7 +1122,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_25.In(logic_uScriptAct_GetPositionAndRotation_Target_25, logic_uScriptAct_GetPositionAndRotation_GetLocal_25, out logic_uScriptAct_GetPositionAndRotation_Position_25, out logic_uScriptAct_GetPositionAndRotation_Rotation_25, out logic_uScriptAct_GetPositionAndRotation_EulerAngles_25, out logic_uScriptAct_GetPositionAndRotation_Forward_25, out logic_uScriptAct_GetPositionAndRotation_Up_25, out logic_uScriptAct_GetPositionAndRotation_Right_25);
          local_27_UnityEngine_Vector3 = logic_uScriptAct_GetPositionAndRotation_Position_25;
          
-         if ((bool) logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_25.Out)
+         if (logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_25.Out)
          {
              Relay_In_28();
          }
@@ -1148,7 +1148,7 @@ public class Door : uScriptLogic
          // Components node.
          local_29_System_Single = logic_uScriptAct_GetComponentsVector3_X_28;
          
-         if ((bool) logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_28.Out)
+         if (logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_28.Out)
          {
              Relay_In_36();
          }
@@ -1202,7 +1202,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_32.In(logic_uScriptAct_SetComponentsVector3_X_32, logic_uScriptAct_SetComponentsVector3_Y_32, logic_uScriptAct_SetComponentsVector3_Z_32, out logic_uScriptAct_SetComponentsVector3_OutputVector3_32);
          local_33_UnityEngine_Vector3 = logic_uScriptAct_SetComponentsVector3_OutputVector3_32;
          
-         if ((bool) logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_32.Out)
+         if (logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_32.Out)
          {
              Relay_MoveTo_31();
          }
@@ -1231,7 +1231,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_AddFloat_uScriptAct_AddFloat_36.In(logic_uScriptAct_AddFloat_A_36, logic_uScriptAct_AddFloat_B_36, out logic_uScriptAct_AddFloat_FloatResult_36, out logic_uScriptAct_AddFloat_IntResult_36);
          local_38_System_Single = logic_uScriptAct_AddFloat_FloatResult_36;
          
-         if ((bool) logic_uScriptAct_AddFloat_uScriptAct_AddFloat_36.Out)
+         if (logic_uScriptAct_AddFloat_uScriptAct_AddFloat_36.Out)
          {
              Relay_In_32();
          }
@@ -1259,7 +1259,7 @@ public class Door : uScriptLogic
          // The return move is triggered from Update once this delay finishes.
          logic_uScriptAct_Delay_DrivenDelay_41 = true;
          
-         if ((bool) logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
          {
              Relay_MoveTo_42();
          }
@@ -1286,7 +1286,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_Delay_uScriptAct_Delay_41.Stop(logic_uScriptAct_Delay_Duration_41, logic_uScriptAct_Delay_SingleFrame_41);
          logic_uScriptAct_Delay_DrivenDelay_41 = true;
          
-         if ((bool) logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay)
          {
              Relay_MoveTo_42();
          }
@@ -1362,7 +1362,7 @@ public class Door : uScriptLogic
          logic_uScriptCon_CompareGameObjects_B_43 = local_44_UnityEngine_GameObject;
          logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_43.In(logic_uScriptCon_CompareGameObjects_A_43, logic_uScriptCon_CompareGameObjects_B_43, logic_uScriptCon_CompareGameObjects_CompareByTag_43, logic_uScriptCon_CompareGameObjects_CompareByName_43, logic_uScriptCon_CompareGameObjects_ReportNull_43);
          
-         if ((bool) logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_43.Different)
+         if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_43.Different)
          {
              Relay_In_45();
          }
@@ -1479,7 +1479,7 @@ public class Door : uScriptLogic
          // Polled from Update until the frame delay ends, then a random colour is chosen.
          logic_uScriptAct_Delay_DrivenDelay_47 = true;
          
-         if ((bool) logic_uScriptAct_Delay_uScriptAct_Delay_47.AfterDelay)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_47.AfterDelay)
          {
              Relay_Random_50();
          }
@@ -1505,7 +1505,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_Delay_uScriptAct_Delay_47.Stop(logic_uScriptAct_Delay_Duration_47, logic_uScriptAct_Delay_SingleFrame_47);
          logic_uScriptAct_Delay_DrivenDelay_47 = true;
          
-         if ((bool) logic_uScriptAct_Delay_uScriptAct_Delay_47.AfterDelay)
+         if (logic_uScriptAct_Delay_uScriptAct_Delay_47.AfterDelay)
          {
              Relay_Random_50();
          }
@@ -1572,7 +1572,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.First(logic_uScriptAct_AccessListColor_List_50, logic_uScriptAct_AccessListColor_Index_50, out logic_uScriptAct_AccessListColor_Value_50);
          local_18_UnityEngine_Color = logic_uScriptAct_AccessListColor_Value_50;
          
-         if ((bool) logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
+         if (logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
          {
              Relay_In_48();
          }
@@ -1598,7 +1598,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Last(logic_uScriptAct_AccessListColor_List_50, logic_uScriptAct_AccessListColor_Index_50, out logic_uScriptAct_AccessListColor_Value_50);
          local_18_UnityEngine_Color = logic_uScriptAct_AccessListColor_Value_50;
          
-         if ((bool) logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
+         if (logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
          {
              Relay_In_48();
          }
@@ -1626,7 +1626,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Random(logic_uScriptAct_AccessListColor_List_50, logic_uScriptAct_AccessListColor_Index_50, out logic_uScriptAct_AccessListColor_Value_50);
          local_18_UnityEngine_Color = logic_uScriptAct_AccessListColor_Value_50;
          
-         if ((bool) logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
+         if (logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
          {
              Relay_In_48();
          }
@@ -1652,7 +1652,7 @@ public class Door : uScriptLogic
          logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.AtIndex(logic_uScriptAct_AccessListColor_List_50, logic_uScriptAct_AccessListColor_Index_50, out logic_uScriptAct_AccessListColor_Value_50);
          local_18_UnityEngine_Color = logic_uScriptAct_AccessListColor_Value_50;
          
-         if ((bool) logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
+         if (logic_uScriptAct_AccessListColor_uScriptAct_AccessListColor_50.Out)
          {
              Relay_In_48();
          }
@@ -1679,7 +1679,7 @@ public class Door : uScriptLogic
          logic_uScriptCon_CompareBool_Bool_51 = local_GameIsOver_System_Boolean;
          logic_uScriptCon_CompareBool_uScriptCon_CompareBool_51.In(logic_uScriptCon_CompareBool_Bool_51);
          
-         if ((bool) logic_uScriptCon_CompareBool_uScriptCon_CompareBool_51.False)
+         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_51.False)
          {
              Relay_In_1();
          }

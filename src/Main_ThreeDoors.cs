@@ -86,7 +86,7 @@ GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_4 = null;
 string logic_uScriptAct_SpawnPrefab_SpawnedName_4 = "";
 Vector3  logic_uScriptAct_SpawnPrefab_LocationOffset_4 = new Vector3( 0.0f, 0.0f, 0.0f );
 GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4 = null;
-System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_4 = (int)0;
+System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_4 = 0;
 /// <summary>
 /// Spawns run with Immediate set to true. The spawned object is read straight from the out
 /// parameter in Relay_In_4, as well as again in FinishedSpawning.
@@ -100,10 +100,10 @@ bool logic_uScriptCon_Gate_IsOpen_12 = false;
 /// start-screen hide are routed through a gate before they happen.
 /// </summary>
 bool logic_uScriptCon_Gate_StartOpen_12 = true;
-int logic_uScriptCon_Gate_AutoCloseCount_12 = (int)1;
+int logic_uScriptCon_Gate_AutoCloseCount_12 = 1;
 uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_15 = new uScriptAct_SpawnPrefab( );
 GameObject logic_uScriptAct_SpawnPrefab_SpawnedGameObject_15 = null;
-System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_15 = (int)0;
+System.Int32 logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_15 = 0;
 GameObject logic_uScriptAct_SpawnPrefab_SpawnPoint_15 = null;
 string logic_uScriptAct_SpawnPrefab_PrefabName_15 = "";
 string logic_uScriptAct_SpawnPrefab_ResourcePath_15 = "";
@@ -118,7 +118,7 @@ bool logic_uScriptCon_CompareString_Different_16 = true;
 uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18 = new uScriptAct_MoveToLocation( );
 GameObject[] logic_uScriptAct_MoveToLocation_targetArray_18 = new GameObject[]{};
 Vector3  logic_uScriptAct_MoveToLocation_location_18 = new Vector3( 0.0f, 0.0f, 0.0f );
-bool logic_uScriptAct_MoveToLocation_asOffset_18 = (bool) false;
+bool logic_uScriptAct_MoveToLocation_asOffset_18 = false;
 /// <summary>
 /// Slide time for the first door set. It moves to the origin as an absolute position, because
 /// asOffset is false.
@@ -131,29 +131,29 @@ GameObject logic_uScriptAct_ControlGameObjectRotate_Target_22 = null;
 
 uScriptAct_ControlGameObjectRotate.Direction logic_uScriptAct_ControlGameObjectRotate_rotateDirection_22 = uScriptAct_ControlGameObjectRotate.Direction.TiltRight;
 float logic_uScriptAct_ControlGameObjectRotate_Speed_22 = (float) 0.01;
-bool logic_uScriptAct_ControlGameObjectRotate_useLocal_22 = (bool) false;
+bool logic_uScriptAct_ControlGameObjectRotate_useLocal_22 = false;
 bool logic_uScriptAct_ControlGameObjectRotate_Out_22 = true;
 uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_25 = new uScriptAct_Delay( );
 float logic_uScriptAct_Delay_Duration_25 = (float) 0.5;
-bool logic_uScriptAct_Delay_SingleFrame_25 = (bool) false;
+bool logic_uScriptAct_Delay_SingleFrame_25 = false;
 bool logic_uScriptAct_Delay_Immediate_25 = true;
 bool logic_uScriptAct_Delay_DrivenDelay_25 = false;
 bool logic_uScriptAct_Delay_AfterDelay_25 = true;
 bool logic_uScriptAct_Delay_Stopped_25 = true;
 uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_30 = new uScriptAct_SetBool( );
-bool logic_uScriptAct_SetBool_Target_30 = (bool) false;
+bool logic_uScriptAct_SetBool_Target_30 = false;
 
 bool logic_uScriptAct_SetBool_Out_30 = true;
 bool logic_uScriptAct_SetBool_SetTrue_30 = true;
 bool logic_uScriptAct_SetBool_SetFalse_30 = true;
- private bool local_35_System_Boolean = (bool) false; 
+ private bool local_35_System_Boolean = false; 
 uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36 = new uScriptCon_CompareBool( );
-bool logic_uScriptCon_CompareBool_Bool_36 = (bool) false;
+bool logic_uScriptCon_CompareBool_Bool_36 = false;
 
 bool logic_uScriptCon_CompareBool_True_36 = true;
 bool logic_uScriptCon_CompareBool_False_36 = true;
 uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_37 = new uScriptAct_SetBool( );
-bool logic_uScriptAct_SetBool_Target_37 = (bool) false;
+bool logic_uScriptAct_SetBool_Target_37 = false;
 
 bool logic_uScriptAct_SetBool_Out_37 = true;
 bool logic_uScriptAct_SetBool_SetTrue_37 = true;
@@ -161,15 +161,15 @@ bool logic_uScriptAct_SetBool_SetFalse_37 = true;
 uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_38 = new uScriptCon_Gate( );
 bool logic_uScriptCon_Gate_IsOpen_38 = false;
 bool logic_uScriptCon_Gate_StartOpen_38 = true;
-int logic_uScriptCon_Gate_AutoCloseCount_38 = (int)1;
+int logic_uScriptCon_Gate_AutoCloseCount_38 = 1;
 uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_41 = new uScriptAct_SetBool( );
-bool logic_uScriptAct_SetBool_Target_41 = (bool) false;
+bool logic_uScriptAct_SetBool_Target_41 = false;
 
 bool logic_uScriptAct_SetBool_Out_41 = true;
 bool logic_uScriptAct_SetBool_SetTrue_41 = true;
 bool logic_uScriptAct_SetBool_SetFalse_41 = true;
 uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_43 = new uScriptAct_SetBool( );
-bool logic_uScriptAct_SetBool_Target_43 = (bool) false;
+bool logic_uScriptAct_SetBool_Target_43 = false;
 
 bool logic_uScriptAct_SetBool_Out_43 = true;
 bool logic_uScriptAct_SetBool_SetTrue_43 = true;
@@ -179,7 +179,7 @@ GameObject logic_uScriptAct_ControlGameObjectRotate_Target_45 = null;
 
 uScriptAct_ControlGameObjectRotate.Direction logic_uScriptAct_ControlGameObjectRotate_rotateDirection_45 = uScriptAct_ControlGameObjectRotate.Direction.TiltLeft;
 float logic_uScriptAct_ControlGameObjectRotate_Speed_45 = (float) 0.01;
-bool logic_uScriptAct_ControlGameObjectRotate_useLocal_45 = (bool) false;
+bool logic_uScriptAct_ControlGameObjectRotate_useLocal_45 = false;
 bool logic_uScriptAct_ControlGameObjectRotate_Out_45 = true;
 /// <summary>
 /// The door set currently in the scene. Every move and the destroy act on whatever this holds at
@@ -196,25 +196,25 @@ GameObject event_UnityEngine_GameObject_Instance_13 = null;
 GameObject event_UnityEngine_GameObject_Instance_21 = null;
 float event_UnityEngine_GameObject_Horizontal_33 = 0f;
 float event_UnityEngine_GameObject_Vertical_33 = 0f;
-bool event_UnityEngine_GameObject_Fire1_33 = (bool) false;
-bool event_UnityEngine_GameObject_Fire2_33 = (bool) false;
-bool event_UnityEngine_GameObject_Fire3_33 = (bool) false;
-bool event_UnityEngine_GameObject_Jump_33 = (bool) false;
+bool event_UnityEngine_GameObject_Fire1_33 = false;
+bool event_UnityEngine_GameObject_Fire2_33 = false;
+bool event_UnityEngine_GameObject_Fire3_33 = false;
+bool event_UnityEngine_GameObject_Jump_33 = false;
 float event_UnityEngine_GameObject_MouseX_33 = 0f;
 float event_UnityEngine_GameObject_MouseY_33 = 0f;
 float event_UnityEngine_GameObject_MouseScrollWheel_33 = 0f;
 float event_UnityEngine_GameObject_WindowShakeX_33 = 0f;
 float event_UnityEngine_GameObject_WindowShakeY_33 = 0f;
 GameObject event_UnityEngine_GameObject_Instance_33 = null;
-bool property_active_Detox_ScriptEditor_Parameter_active_29 = (bool) false;
+bool property_active_Detox_ScriptEditor_Parameter_active_29 = false;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_29 = null;
-bool property_active_Detox_ScriptEditor_Parameter_active_34 = (bool) false;
+bool property_active_Detox_ScriptEditor_Parameter_active_34 = false;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_34 = null;
-bool property_active_Detox_ScriptEditor_Parameter_active_39 = (bool) false;
+bool property_active_Detox_ScriptEditor_Parameter_active_39 = false;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_39 = null;
-bool property_active_Detox_ScriptEditor_Parameter_active_42 = (bool) false;
+bool property_active_Detox_ScriptEditor_Parameter_active_42 = false;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_42 = null;
-bool property_active_Detox_ScriptEditor_Parameter_active_44 = (bool) false;
+bool property_active_Detox_ScriptEditor_Parameter_active_44 = false;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_44 = null;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_29_previous = null;
 UnityEngine.GameObject property_active_Detox_ScriptEditor_Parameter_Instance_34_previous = null;
@@ -760,7 +760,7 @@ logic_uScriptCon_Gate_uScriptCon_Gate_38.Out -= new uScriptCon_Gate.uScriptEvent
    /// Records the door set once the first spawn finishes, and then starts its slide to the origin.
    /// </summary>
    void uScriptAct_SpawnPrefab_FinishedSpawning_4(object o, System.EventArgs e) {
-      				local_SpawnedDoorSet_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4);
+      				local_SpawnedDoorSet_UnityEngine_GameObject = logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4;
 				if (local_SpawnedDoorSet_UnityEngine_GameObject_previous != local_SpawnedDoorSet_UnityEngine_GameObject || !m_RegisteredForEvents)
 				{
 				local_SpawnedDoorSet_UnityEngine_GameObject_previous = local_SpawnedDoorSet_UnityEngine_GameObject;
@@ -784,7 +784,7 @@ logic_uScriptCon_Gate_uScriptCon_Gate_38.Out -= new uScriptCon_Gate.uScriptEvent
    /// acts on whatever this field holds at that time.
    /// </summary>
    void uScriptAct_SpawnPrefab_FinishedSpawning_15(object o, System.EventArgs e) {
-      				local_SpawnedDoorSet_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_SpawnPrefab_SpawnedGameObject_15);
+      				local_SpawnedDoorSet_UnityEngine_GameObject = logic_uScriptAct_SpawnPrefab_SpawnedGameObject_15;
 				if (local_SpawnedDoorSet_UnityEngine_GameObject_previous != local_SpawnedDoorSet_UnityEngine_GameObject || !m_RegisteredForEvents)
 				{
 				local_SpawnedDoorSet_UnityEngine_GameObject_previous = local_SpawnedDoorSet_UnityEngine_GameObject;
@@ -879,14 +879,14 @@ void Relay_In_4() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
             if (CheckDebugBreak("e9510ddc-7627-4ae2-9e07-ff53669707e2", @"Spawn_Prefab", new ContinueExecution(this.Relay_In_4))) {return;}
-		logic_uScriptAct_SpawnPrefab_PrefabName_4 = (System.String)(DoorPrefab);
+		logic_uScriptAct_SpawnPrefab_PrefabName_4 = DoorPrefab;
 			if (DoorSpawn_previous != DoorSpawn || !m_RegisteredForEvents)
 			{
 			DoorSpawn_previous = DoorSpawn;
 			}
-		logic_uScriptAct_SpawnPrefab_SpawnPoint_4 = (UnityEngine.GameObject)(DoorSpawn);
+		logic_uScriptAct_SpawnPrefab_SpawnPoint_4 = DoorSpawn;
 		logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_4.In(logic_uScriptAct_SpawnPrefab_PrefabName_4, logic_uScriptAct_SpawnPrefab_ResourcePath_4, logic_uScriptAct_SpawnPrefab_SpawnPoint_4, logic_uScriptAct_SpawnPrefab_SpawnedName_4, logic_uScriptAct_SpawnPrefab_LocationOffset_4, out logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4, out logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_4);
-			local_SpawnedDoorSet_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4);
+			local_SpawnedDoorSet_UnityEngine_GameObject = logic_uScriptAct_SpawnPrefab_SpawnedGameObject_4;
 			if (local_SpawnedDoorSet_UnityEngine_GameObject_previous != local_SpawnedDoorSet_UnityEngine_GameObject || !m_RegisteredForEvents)
 			{
 			local_SpawnedDoorSet_UnityEngine_GameObject_previous = local_SpawnedDoorSet_UnityEngine_GameObject;
@@ -1013,7 +1013,7 @@ void Relay_Toggle_12() {
 /// </summary>
 void Relay_OnReceiveSignal_13() {
         if (CheckDebugBreak("1ba6c0d8-5ad3-4ea5-8233-c0af1aad1572", @"Receive_Signal", new ContinueExecution(this.Relay_OnReceiveSignal_13))) {return;}
-		local_14_System_String = (System.String)(event_UnityEngine_GameObject_Signal_13);
+		local_14_System_String = event_UnityEngine_GameObject_Signal_13;
 		Relay_In_16();
 }
 
@@ -1039,14 +1039,14 @@ void Relay_In_15() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
             if (CheckDebugBreak("e02c8796-f007-4064-8f29-c799783ead35", @"Spawn_Prefab", new ContinueExecution(this.Relay_In_15))) {return;}
-		logic_uScriptAct_SpawnPrefab_PrefabName_15 = (System.String)(DoorPrefab);
+		logic_uScriptAct_SpawnPrefab_PrefabName_15 = DoorPrefab;
 			if (DoorSpawn_previous != DoorSpawn || !m_RegisteredForEvents)
 			{
 			DoorSpawn_previous = DoorSpawn;
 			}
-		logic_uScriptAct_SpawnPrefab_SpawnPoint_15 = (UnityEngine.GameObject)(DoorSpawn);
+		logic_uScriptAct_SpawnPrefab_SpawnPoint_15 = DoorSpawn;
 		logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_15.In(logic_uScriptAct_SpawnPrefab_PrefabName_15, logic_uScriptAct_SpawnPrefab_ResourcePath_15, logic_uScriptAct_SpawnPrefab_SpawnPoint_15, logic_uScriptAct_SpawnPrefab_SpawnedName_15, logic_uScriptAct_SpawnPrefab_LocationOffset_15, out logic_uScriptAct_SpawnPrefab_SpawnedGameObject_15, out logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_15);
-			local_SpawnedDoorSet_UnityEngine_GameObject = (UnityEngine.GameObject)(logic_uScriptAct_SpawnPrefab_SpawnedGameObject_15);
+			local_SpawnedDoorSet_UnityEngine_GameObject = logic_uScriptAct_SpawnPrefab_SpawnedGameObject_15;
 			if (local_SpawnedDoorSet_UnityEngine_GameObject_previous != local_SpawnedDoorSet_UnityEngine_GameObject || !m_RegisteredForEvents)
 			{
 			local_SpawnedDoorSet_UnityEngine_GameObject_previous = local_SpawnedDoorSet_UnityEngine_GameObject;
@@ -1066,8 +1066,8 @@ void Relay_In_16() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
             if (CheckDebugBreak("09e1254a-4aa8-455f-a56c-b9bd1d3ec351", @"Compare_String", new ContinueExecution(this.Relay_In_16))) {return;}
-		logic_uScriptCon_CompareString_A_16 = (System.String)(local_14_System_String);
-		logic_uScriptCon_CompareString_B_16 = (System.String)(local_17_System_String);
+		logic_uScriptCon_CompareString_A_16 = local_14_System_String;
+		logic_uScriptCon_CompareString_B_16 = local_17_System_String;
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_16.In(logic_uScriptCon_CompareString_A_16, logic_uScriptCon_CompareString_B_16);
 		bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_16.Same;
 		if (test_0 == true)
@@ -1179,9 +1179,9 @@ void Relay_In_22() {
 			{
 			Cloud_CW_previous = Cloud_CW;
 			}
-		logic_uScriptAct_ControlGameObjectRotate_Target_22 = (UnityEngine.GameObject)(Cloud_CW);
-		logic_uScriptAct_ControlGameObjectRotate_rotateDirection_22 = (uScriptAct_ControlGameObjectRotate.Direction)(local_28_uScriptAct_ControlGameObjectRotate_Direction);
-		logic_uScriptAct_ControlGameObjectRotate_Speed_22 = (System.Single)(CW_Rot_Cld);
+		logic_uScriptAct_ControlGameObjectRotate_Target_22 = Cloud_CW;
+		logic_uScriptAct_ControlGameObjectRotate_rotateDirection_22 = local_28_uScriptAct_ControlGameObjectRotate_Direction;
+		logic_uScriptAct_ControlGameObjectRotate_Speed_22 = CW_Rot_Cld;
 		logic_uScriptAct_ControlGameObjectRotate_uScriptAct_ControlGameObjectRotate_22.In(logic_uScriptAct_ControlGameObjectRotate_Target_22, logic_uScriptAct_ControlGameObjectRotate_rotateDirection_22, logic_uScriptAct_ControlGameObjectRotate_Speed_22, logic_uScriptAct_ControlGameObjectRotate_useLocal_22);
     }
     else
@@ -1204,10 +1204,10 @@ void Relay_MoveTo_24() {
 						{
 						local_SpawnedDoorSet_UnityEngine_GameObject_previous = local_SpawnedDoorSet_UnityEngine_GameObject;
 						}
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_24 = (UnityEngine.GameObject)(local_SpawnedDoorSet_UnityEngine_GameObject);
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_24 = (UnityEngine.Vector3)(local_3_UnityEngine_Vector3);
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_24 = (System.Single)(DoorSpeed);
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_24 = (EaseType)(local_23_EaseType);
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_24 = local_SpawnedDoorSet_UnityEngine_GameObject;
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_24 = local_3_UnityEngine_Vector3;
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_24 = DoorSpeed;
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_24 = local_23_EaseType;
 					iTweenExtensions.MoveTo(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_24, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_24, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_24, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_24, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_24);
 		Relay_In_25();
     }
@@ -1226,7 +1226,7 @@ void Relay_In_25() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
             if (CheckDebugBreak("500ea2e6-2c23-4776-a576-b8e125304bee", @"Delay", new ContinueExecution(this.Relay_In_25))) {return;}
-		logic_uScriptAct_Delay_Duration_25 = (System.Single)(DoorSpeed);
+		logic_uScriptAct_Delay_Duration_25 = DoorSpeed;
 		logic_uScriptAct_Delay_uScriptAct_Delay_25.In(logic_uScriptAct_Delay_Duration_25, logic_uScriptAct_Delay_SingleFrame_25);
 		this.logic_uScriptAct_Delay_DrivenDelay_25 = true;
 		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay;
@@ -1245,7 +1245,7 @@ void Relay_Stop_25() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
             if (CheckDebugBreak("500ea2e6-2c23-4776-a576-b8e125304bee", @"Delay", new ContinueExecution(this.Relay_Stop_25))) {return;}
-		logic_uScriptAct_Delay_Duration_25 = (System.Single)(DoorSpeed);
+		logic_uScriptAct_Delay_Duration_25 = DoorSpeed;
 		logic_uScriptAct_Delay_uScriptAct_Delay_25.Stop(logic_uScriptAct_Delay_Duration_25, logic_uScriptAct_Delay_SingleFrame_25);
 		this.logic_uScriptAct_Delay_DrivenDelay_25 = true;
 		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay;
@@ -1264,7 +1264,7 @@ void Relay_Stop_25() {
 void Relay_DrivenDelay_25() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
-		logic_uScriptAct_Delay_Duration_25 = (System.Single)(DoorSpeed);
+		logic_uScriptAct_Delay_Duration_25 = DoorSpeed;
 		this.logic_uScriptAct_Delay_DrivenDelay_25 = logic_uScriptAct_Delay_uScriptAct_Delay_25.DrivenDelay();
 		if (this.logic_uScriptAct_Delay_DrivenDelay_25 == true && logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay == true)
 		{
@@ -1283,7 +1283,7 @@ void Relay_True_30() {
     {
             if (CheckDebugBreak("ea1091c9-5c43-44bd-8a4a-822c57b78ac3", @"Set_Bool", new ContinueExecution(this.Relay_True_30))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_30.True(out logic_uScriptAct_SetBool_Target_30);
-		property_active_Detox_ScriptEditor_Parameter_active_29 = (System.Boolean)(logic_uScriptAct_SetBool_Target_30);
+		property_active_Detox_ScriptEditor_Parameter_active_29 = logic_uScriptAct_SetBool_Target_30;
 		property_active_Detox_ScriptEditor_Parameter_active_29_Set_Refresh();
 		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_30.Out;
 		if (test_0 == true)
@@ -1307,7 +1307,7 @@ void Relay_False_30() {
     {
             if (CheckDebugBreak("ea1091c9-5c43-44bd-8a4a-822c57b78ac3", @"Set_Bool", new ContinueExecution(this.Relay_False_30))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_30.False(out logic_uScriptAct_SetBool_Target_30);
-		property_active_Detox_ScriptEditor_Parameter_active_29 = (System.Boolean)(logic_uScriptAct_SetBool_Target_30);
+		property_active_Detox_ScriptEditor_Parameter_active_29 = logic_uScriptAct_SetBool_Target_30;
 		property_active_Detox_ScriptEditor_Parameter_active_29_Set_Refresh();
 		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_30.Out;
 		if (test_0 == true)
@@ -1327,7 +1327,7 @@ void Relay_False_30() {
 /// </summary>
 void Relay_OnInputEvent_33() {
         if (CheckDebugBreak("57ed82a2-beab-4277-bfe1-4d5b96695033", @"Managed_Input_Events", new ContinueExecution(this.Relay_OnInputEvent_33))) {return;}
-		local_35_System_Boolean = (System.Boolean)(event_UnityEngine_GameObject_Fire1_33);
+		local_35_System_Boolean = event_UnityEngine_GameObject_Fire1_33;
 		Relay_In_36();
 }
 
@@ -1336,7 +1336,7 @@ void Relay_In_36() {
     if (relayCallCount++ < MaxRelayCallCount)
     {
             if (CheckDebugBreak("cac7c474-e31c-4b26-a7aa-9fa1d40d25af", @"Compare_Bool", new ContinueExecution(this.Relay_In_36))) {return;}
-		logic_uScriptCon_CompareBool_Bool_36 = (System.Boolean)(local_35_System_Boolean);
+		logic_uScriptCon_CompareBool_Bool_36 = local_35_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.In(logic_uScriptCon_CompareBool_Bool_36);
 		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.True;
 		if (test_0 == true)
@@ -1356,9 +1356,9 @@ void Relay_True_37() {
     {
             if (CheckDebugBreak("cbf6cb3f-a4cf-4eac-8a89-93d20312cbc9", @"Set_Bool", new ContinueExecution(this.Relay_True_37))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_37.True(out logic_uScriptAct_SetBool_Target_37);
-		property_active_Detox_ScriptEditor_Parameter_active_34 = (System.Boolean)(logic_uScriptAct_SetBool_Target_37);
+		property_active_Detox_ScriptEditor_Parameter_active_34 = logic_uScriptAct_SetBool_Target_37;
 		property_active_Detox_ScriptEditor_Parameter_active_34_Set_Refresh();
-		property_active_Detox_ScriptEditor_Parameter_active_39 = (System.Boolean)(logic_uScriptAct_SetBool_Target_37);
+		property_active_Detox_ScriptEditor_Parameter_active_39 = logic_uScriptAct_SetBool_Target_37;
 		property_active_Detox_ScriptEditor_Parameter_active_39_Set_Refresh();
     }
     else
@@ -1373,9 +1373,9 @@ void Relay_False_37() {
     {
             if (CheckDebugBreak("cbf6cb3f-a4cf-4eac-8a89-93d20312cbc9", @"Set_Bool", new ContinueExecution(this.Relay_False_37))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_37.False(out logic_uScriptAct_SetBool_Target_37);
-		property_active_Detox_ScriptEditor_Parameter_active_34 = (System.Boolean)(logic_uScriptAct_SetBool_Target_37);
+		property_active_Detox_ScriptEditor_Parameter_active_34 = logic_uScriptAct_SetBool_Target_37;
 		property_active_Detox_ScriptEditor_Parameter_active_34_Set_Refresh();
-		property_active_Detox_ScriptEditor_Parameter_active_39 = (System.Boolean)(logic_uScriptAct_SetBool_Target_37);
+		property_active_Detox_ScriptEditor_Parameter_active_39 = logic_uScriptAct_SetBool_Target_37;
 		property_active_Detox_ScriptEditor_Parameter_active_39_Set_Refresh();
     }
     else
@@ -1468,9 +1468,9 @@ void Relay_MoveTo_40() {
 						{
 						local_SpawnedDoorSet_UnityEngine_GameObject_previous = local_SpawnedDoorSet_UnityEngine_GameObject;
 						}
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_40 = (UnityEngine.GameObject)(local_SpawnedDoorSet_UnityEngine_GameObject);
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_40 = (UnityEngine.Vector3)(local_26_UnityEngine_Vector3);
-					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_40 = (EaseType)(local_27_EaseType);
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_40 = local_SpawnedDoorSet_UnityEngine_GameObject;
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_40 = local_26_UnityEngine_Vector3;
+					method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_40 = local_27_EaseType;
 					iTweenExtensions.MoveTo(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_40, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_40, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_40, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_40, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_40);
     }
     else
@@ -1485,7 +1485,7 @@ void Relay_True_41() {
     {
             if (CheckDebugBreak("77568fcd-8c0d-4a9e-9abd-f58402a92c5b", @"Set_Bool", new ContinueExecution(this.Relay_True_41))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_41.True(out logic_uScriptAct_SetBool_Target_41);
-		property_active_Detox_ScriptEditor_Parameter_active_42 = (System.Boolean)(logic_uScriptAct_SetBool_Target_41);
+		property_active_Detox_ScriptEditor_Parameter_active_42 = logic_uScriptAct_SetBool_Target_41;
 		property_active_Detox_ScriptEditor_Parameter_active_42_Set_Refresh();
 		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_41.Out;
 		if (test_0 == true)
@@ -1505,7 +1505,7 @@ void Relay_False_41() {
     {
             if (CheckDebugBreak("77568fcd-8c0d-4a9e-9abd-f58402a92c5b", @"Set_Bool", new ContinueExecution(this.Relay_False_41))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_41.False(out logic_uScriptAct_SetBool_Target_41);
-		property_active_Detox_ScriptEditor_Parameter_active_42 = (System.Boolean)(logic_uScriptAct_SetBool_Target_41);
+		property_active_Detox_ScriptEditor_Parameter_active_42 = logic_uScriptAct_SetBool_Target_41;
 		property_active_Detox_ScriptEditor_Parameter_active_42_Set_Refresh();
 		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_41.Out;
 		if (test_0 == true)
@@ -1525,7 +1525,7 @@ void Relay_True_43() {
     {
             if (CheckDebugBreak("566769e7-b17b-4267-a46d-6ade61626279", @"Set_Bool", new ContinueExecution(this.Relay_True_43))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_43.True(out logic_uScriptAct_SetBool_Target_43);
-		property_active_Detox_ScriptEditor_Parameter_active_44 = (System.Boolean)(logic_uScriptAct_SetBool_Target_43);
+		property_active_Detox_ScriptEditor_Parameter_active_44 = logic_uScriptAct_SetBool_Target_43;
 		property_active_Detox_ScriptEditor_Parameter_active_44_Set_Refresh();
     }
     else
@@ -1540,7 +1540,7 @@ void Relay_False_43() {
     {
             if (CheckDebugBreak("566769e7-b17b-4267-a46d-6ade61626279", @"Set_Bool", new ContinueExecution(this.Relay_False_43))) {return;}
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_43.False(out logic_uScriptAct_SetBool_Target_43);
-		property_active_Detox_ScriptEditor_Parameter_active_44 = (System.Boolean)(logic_uScriptAct_SetBool_Target_43);
+		property_active_Detox_ScriptEditor_Parameter_active_44 = logic_uScriptAct_SetBool_Target_43;
 		property_active_Detox_ScriptEditor_Parameter_active_44_Set_Refresh();
     }
     else
@@ -1561,9 +1561,9 @@ void Relay_In_45() {
 			{
 			Cloud_CCW_previous = Cloud_CCW;
 			}
-		logic_uScriptAct_ControlGameObjectRotate_Target_45 = (UnityEngine.GameObject)(Cloud_CCW);
-		logic_uScriptAct_ControlGameObjectRotate_rotateDirection_45 = (uScriptAct_ControlGameObjectRotate.Direction)(local_47_uScriptAct_ControlGameObjectRotate_Direction);
-		logic_uScriptAct_ControlGameObjectRotate_Speed_45 = (System.Single)(CCW_Rot_Cld);
+		logic_uScriptAct_ControlGameObjectRotate_Target_45 = Cloud_CCW;
+		logic_uScriptAct_ControlGameObjectRotate_rotateDirection_45 = local_47_uScriptAct_ControlGameObjectRotate_Direction;
+		logic_uScriptAct_ControlGameObjectRotate_Speed_45 = CCW_Rot_Cld;
 		logic_uScriptAct_ControlGameObjectRotate_uScriptAct_ControlGameObjectRotate_45.In(logic_uScriptAct_ControlGameObjectRotate_Target_45, logic_uScriptAct_ControlGameObjectRotate_rotateDirection_45, logic_uScriptAct_ControlGameObjectRotate_Speed_45, logic_uScriptAct_ControlGameObjectRotate_useLocal_45);
     }
     else
@@ -1578,28 +1578,28 @@ void Relay_In_45() {
     /// place.
     /// </summary>
     private void UpdateEditorValues() {
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:3", (object)(local_3_UnityEngine_Vector3));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fd8b0b79-4a24-414b-837a-78bf7727ee04", (object)(local_3_UnityEngine_Vector3));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:SpawnedDoorSet", (object)(local_SpawnedDoorSet_UnityEngine_GameObject));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("442cde8e-45ae-4b65-9cb3-f73cf4088eb0", (object)(local_SpawnedDoorSet_UnityEngine_GameObject));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:DoorPrefab", (object)(DoorPrefab));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4f94222c-2759-4021-bcdf-42c1bba089ac", (object)(DoorPrefab));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:DoorSpeed", (object)(DoorSpeed));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1aa73f52-ed46-42ff-90a9-b24ceb70e1c3", (object)(DoorSpeed));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:14", (object)(local_14_System_String));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("988abde6-199a-4d5d-a68b-5034cf2ead64", (object)(local_14_System_String));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:17", (object)(local_17_System_String));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("59123524-dbde-4c23-8549-09c7f3599da0", (object)(local_17_System_String));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:DoorSpawn", (object)(DoorSpawn));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7d35141d-a454-4cc4-a5ff-6a9eb1f32fb8", (object)(DoorSpawn));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:Cloud CW", (object)(Cloud_CW));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0438f2e1-5c28-46d4-94be-d123eea652ae", (object)(Cloud_CW));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:23", (object)(local_23_EaseType));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4d2acb78-3848-4490-a9e5-5ea97778163c", (object)(local_23_EaseType));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:26", (object)(local_26_UnityEngine_Vector3));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("769c9b86-dbc2-4704-b6c9-d880c55055a0", (object)(local_26_UnityEngine_Vector3));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:27", (object)(local_27_EaseType));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2be6ef34-ed17-44b5-a821-eac18ee62b09", (object)(local_27_EaseType));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:28", (object)(local_28_uScriptAct_ControlGameObjectRotate_Direction));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3062d6f0-cdfc-4d32-ab09-0566bbc90514", (object)(local_28_uScriptAct_ControlGameObjectRotate_Direction));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:35", (object)(local_35_System_Boolean));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("309f14e7-00a9-4b0c-b2a2-c5691fda95b3", (object)(local_35_System_Boolean));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:Cloud CCW", (object)(Cloud_CCW));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("403112e6-6910-4c69-b8e1-f162df57fa1a", (object)(Cloud_CCW));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:47", (object)(local_47_uScriptAct_ControlGameObjectRotate_Direction));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eae05427-d050-4169-bf37-f73027358c6b", (object)(local_47_uScriptAct_ControlGameObjectRotate_Direction));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:CW Rot Cld", (object)(CW_Rot_Cld));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2f0114c1-c8c8-4939-8be4-2dfe7dd72f7c", (object)(CW_Rot_Cld));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:CCW Rot Cld", (object)(CCW_Rot_Cld));uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("57f9ba5a-246c-462b-b92a-3f110f1e6c95", (object)(CCW_Rot_Cld));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("9f0cbf46-f539-473f-bc98-8f79f9931334", (object)(property_active_Detox_ScriptEditor_Parameter_active_29_Get_Refresh()));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f19b5172-7981-4432-9621-611b6cb5bac2", (object)(property_active_Detox_ScriptEditor_Parameter_active_34_Get_Refresh()));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cc1e6772-6f65-47f1-8113-91f8081d27f2", (object)(property_active_Detox_ScriptEditor_Parameter_active_39_Get_Refresh()));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5117b5b6-b1f8-44b1-a645-d516c5356ddd", (object)(property_active_Detox_ScriptEditor_Parameter_active_42_Get_Refresh()));
-uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("39fe8129-2f6b-4d20-819f-c05a9f141a2b", (object)(property_active_Detox_ScriptEditor_Parameter_active_44_Get_Refresh()));}
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:3", local_3_UnityEngine_Vector3);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("fd8b0b79-4a24-414b-837a-78bf7727ee04", local_3_UnityEngine_Vector3);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:SpawnedDoorSet", local_SpawnedDoorSet_UnityEngine_GameObject);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("442cde8e-45ae-4b65-9cb3-f73cf4088eb0", local_SpawnedDoorSet_UnityEngine_GameObject);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:DoorPrefab", DoorPrefab);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4f94222c-2759-4021-bcdf-42c1bba089ac", DoorPrefab);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:DoorSpeed", DoorSpeed);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("1aa73f52-ed46-42ff-90a9-b24ceb70e1c3", DoorSpeed);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:14", local_14_System_String);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("988abde6-199a-4d5d-a68b-5034cf2ead64", local_14_System_String);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:17", local_17_System_String);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("59123524-dbde-4c23-8549-09c7f3599da0", local_17_System_String);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:DoorSpawn", DoorSpawn);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("7d35141d-a454-4cc4-a5ff-6a9eb1f32fb8", DoorSpawn);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:Cloud CW", Cloud_CW);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("0438f2e1-5c28-46d4-94be-d123eea652ae", Cloud_CW);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:23", local_23_EaseType);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("4d2acb78-3848-4490-a9e5-5ea97778163c", local_23_EaseType);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:26", local_26_UnityEngine_Vector3);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("769c9b86-dbc2-4704-b6c9-d880c55055a0", local_26_UnityEngine_Vector3);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:27", local_27_EaseType);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2be6ef34-ed17-44b5-a821-eac18ee62b09", local_27_EaseType);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:28", local_28_uScriptAct_ControlGameObjectRotate_Direction);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("3062d6f0-cdfc-4d32-ab09-0566bbc90514", local_28_uScriptAct_ControlGameObjectRotate_Direction);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:35", local_35_System_Boolean);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("309f14e7-00a9-4b0c-b2a2-c5691fda95b3", local_35_System_Boolean);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:Cloud CCW", Cloud_CCW);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("403112e6-6910-4c69-b8e1-f162df57fa1a", Cloud_CCW);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:47", local_47_uScriptAct_ControlGameObjectRotate_Direction);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("eae05427-d050-4169-bf37-f73027358c6b", local_47_uScriptAct_ControlGameObjectRotate_Direction);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:CW Rot Cld", CW_Rot_Cld);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("2f0114c1-c8c8-4939-8be4-2dfe7dd72f7c", CW_Rot_Cld);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Main_ThreeDoors.uscript:CCW Rot Cld", CCW_Rot_Cld);uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("57f9ba5a-246c-462b-b92a-3f110f1e6c95", CCW_Rot_Cld);
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("9f0cbf46-f539-473f-bc98-8f79f9931334", property_active_Detox_ScriptEditor_Parameter_active_29_Get_Refresh());
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("f19b5172-7981-4432-9621-611b6cb5bac2", property_active_Detox_ScriptEditor_Parameter_active_34_Get_Refresh());
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("cc1e6772-6f65-47f1-8113-91f8081d27f2", property_active_Detox_ScriptEditor_Parameter_active_39_Get_Refresh());
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("5117b5b6-b1f8-44b1-a645-d516c5356ddd", property_active_Detox_ScriptEditor_Parameter_active_42_Get_Refresh());
+uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("39fe8129-2f6b-4d20-819f-c05a9f141a2b", property_active_Detox_ScriptEditor_Parameter_active_44_Get_Refresh());}
     /// <summary>
     /// Returns true when the relay must stop. Either a break is already pending, or this node has a
     /// breakpoint and was not the last node broken on. When it stops, the relay is saved so Update

@@ -230,8 +230,8 @@ if (this.relayCallCount++ < MaxRelayCallCount) {
         {
             // The received signal name is checked against a configured name. Any other signal
             // reaching this graph does nothing.
-            logic_uScriptCon_CompareString_A_149  =    (string) this.local_151_System_String;
-            logic_uScriptCon_CompareString_B_149  =    (string) this.local_152_System_String;
+            logic_uScriptCon_CompareString_A_149  = local_151_System_String;
+            logic_uScriptCon_CompareString_B_149  = local_152_System_String;
             logic_uScriptCon_CompareString_uScriptCon_CompareString_149.In(logic_uScriptCon_CompareString_A_149, logic_uScriptCon_CompareString_B_149);
             // A matching signal hides the reward display and then, through Set Bool 340, clears
             // TimerOn and resets or stops the timer.
@@ -259,8 +259,8 @@ if (this.relayCallCount++ < MaxRelayCallCount) {
         {
             // This is the second signal check. It works the same way as the first one, with its
             // own expected name, and ends in the same hide-and-stop path.
-            logic_uScriptCon_CompareString_A_154  =    (string) this.local_153_System_String;
-            logic_uScriptCon_CompareString_B_154  =    (string) this.local_156_System_String;
+            logic_uScriptCon_CompareString_A_154  = local_153_System_String;
+            logic_uScriptCon_CompareString_B_154  = local_156_System_String;
             logic_uScriptCon_CompareString_uScriptCon_CompareString_154.In(logic_uScriptCon_CompareString_A_154, logic_uScriptCon_CompareString_B_154);
             if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_154.Same == true )
             {
@@ -285,7 +285,7 @@ if (this.relayCallCount++ < MaxRelayCallCount) {
         {
             // The signal name comes from a graph variable. It is sent to whatever objectToSignal
             // holds when this relay runs.
-            logic_uScriptAct_SendSignal_signalName_158  =    (string) this.local_157_System_String;
+            logic_uScriptAct_SendSignal_signalName_158  = local_157_System_String;
             logic_uScriptAct_SendSignal_uScriptAct_SendSignal_158.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_158, logic_uScriptAct_SendSignal_signalName_158);
         }        }    else uScriptDebug.Log("Possible infinite loop detected in uScript RewardSpawn.uscript at Send Signal.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);}
 
@@ -296,7 +296,7 @@ if (this.relayCallCount++ < MaxRelayCallCount) {
         {
             // This one works the same way as the other sender, with its own name variable and
             // target.
-            logic_uScriptAct_SendSignal_signalName_160  =    (string) this.local_159_System_String;
+            logic_uScriptAct_SendSignal_signalName_160  = local_159_System_String;
             logic_uScriptAct_SendSignal_uScriptAct_SendSignal_160.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_160, logic_uScriptAct_SendSignal_signalName_160);
         }        }    else uScriptDebug.Log("Possible infinite loop detected in uScript RewardSpawn.uscript at Send Signal.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);}
 

@@ -129,16 +129,15 @@ public partial class RewardSpawn : uScriptLogic
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "RewardSpawn.uscript:TimerOn" , local_TimerOn_System_Boolean );
         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "db811d19-f14f-46b0-879c-801bb883c388" , local_TimerOn_System_Boolean );
         // The remaining entries are read live through property getters rather than from stored
-        // locals, and each is sent only under its guid key. The casts fix the type the editor
-        // receives for each entry.
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "8a324c13-b3e9-4126-99c6-a7c4ea32b0bb" , (bool) property_active_Detox_ScriptEditor_Parameter_active_85_Get_Refresh() );
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "b27c43e5-299e-47e1-86fe-3f4fdc92ef6f" , (bool) property_active_Detox_ScriptEditor_Parameter_active_95_Get_Refresh() );
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "109a40db-9d78-4221-96e5-79d496c97a75" , (bool) property_active_Detox_ScriptEditor_Parameter_active_120_Get_Refresh() );
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "4881a7d8-bb01-41c6-b788-65f68996af42" , (bool) property_active_Detox_ScriptEditor_Parameter_active_121_Get_Refresh() );
+        // locals, and each is sent only under its guid key.
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "8a324c13-b3e9-4126-99c6-a7c4ea32b0bb" , property_active_Detox_ScriptEditor_Parameter_active_85_Get_Refresh() );
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "b27c43e5-299e-47e1-86fe-3f4fdc92ef6f" , property_active_Detox_ScriptEditor_Parameter_active_95_Get_Refresh() );
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "109a40db-9d78-4221-96e5-79d496c97a75" , property_active_Detox_ScriptEditor_Parameter_active_120_Get_Refresh() );
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "4881a7d8-bb01-41c6-b788-65f68996af42" , property_active_Detox_ScriptEditor_Parameter_active_121_Get_Refresh() );
         // This entry is the only property here read as text; the entries around it are all bools.
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "124b1dff-3399-400f-827c-3d2f53f76ebb" , (System.String) property_text_Detox_ScriptEditor_Parameter_text_143_Get_Refresh() );
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "5c80be86-02ad-4d90-af8e-e033b2de662f" , (bool) property_active_Detox_ScriptEditor_Parameter_active_146_Get_Refresh() );
-        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "48463dfa-bc98-4be0-a0b8-8259e292fd6c" , (bool) property_active_Detox_ScriptEditor_Parameter_active_337_Get_Refresh() );
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "124b1dff-3399-400f-827c-3d2f53f76ebb" , property_text_Detox_ScriptEditor_Parameter_text_143_Get_Refresh() );
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "5c80be86-02ad-4d90-af8e-e033b2de662f" , property_active_Detox_ScriptEditor_Parameter_active_146_Get_Refresh() );
+        uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue ( "48463dfa-bc98-4be0-a0b8-8259e292fd6c" , property_active_Detox_ScriptEditor_Parameter_active_337_Get_Refresh() );
     }
 
     /// <summary>

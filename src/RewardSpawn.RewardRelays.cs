@@ -196,7 +196,7 @@ public partial class RewardSpawn : uScriptLogic
             // Reads the picked reward name. It must be set by one of the Relay_*_12 picks before
             // this runs, or the previous pick is compared.
             this.logic_uScriptCon_CompareString_A_14 = this.local_STR_Reward_System_String /* System.String */;
-            this.logic_uScriptCon_CompareString_B_14 = (System.String)local_18_System_String;
+            this.logic_uScriptCon_CompareString_B_14 = local_18_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_14.In (this.logic_uScriptCon_CompareString_A_14, this.logic_uScriptCon_CompareString_B_14);
             bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_14.Same;
             if (test == true)
@@ -216,7 +216,7 @@ public partial class RewardSpawn : uScriptLogic
         {
             if (CheckDebugBreak ("5dd6b4a8-6522-470b-bfe4-0d6373e1fd6d", "Compare_String", new ContinueExecution (this.Relay_In_15))) {return;}
             this.logic_uScriptCon_CompareString_A_15 = this.local_STR_Reward_System_String /* System.String */;
-            this.logic_uScriptCon_CompareString_B_15 = (System.String)local_3_System_String;
+            this.logic_uScriptCon_CompareString_B_15 = local_3_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_15.In (this.logic_uScriptCon_CompareString_A_15, this.logic_uScriptCon_CompareString_B_15);
             bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_15.Same;
             if (test == true)
@@ -237,7 +237,7 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("22cb5d0c-64c3-42d4-9268-dbe9f63f182f", "Send_Signal", new ContinueExecution (this.Relay_SendSignal_17))) {return;}
-            this.logic_uScriptAct_SendSignal_signalName_17 = (System.String)local_21_System_String;
+            this.logic_uScriptAct_SendSignal_signalName_17 = local_21_System_String;
             this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_17.SendSignal (this.logic_uScriptAct_SendSignal_objectToSignal_17, this.logic_uScriptAct_SendSignal_signalName_17);
             bool test = this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_17.Out;
             if (test == true)
@@ -256,7 +256,7 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("29d85ece-0e25-4afa-bda3-35ce6663cc4a", "Send_Signal", new ContinueExecution (this.Relay_SendSignal_22))) {return;}
-            this.logic_uScriptAct_SendSignal_signalName_22 = (System.String)local_19_System_String;
+            this.logic_uScriptAct_SendSignal_signalName_22 = local_19_System_String;
             this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_22.SendSignal (this.logic_uScriptAct_SendSignal_objectToSignal_22, this.logic_uScriptAct_SendSignal_signalName_22);
             bool test = this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_22.Out;
             if (test == true)
@@ -276,8 +276,8 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("78b92002-adc5-45a2-8810-a839de3077c2", "Compare_String", new ContinueExecution (this.Relay_In_25))) {return;}
-            this.logic_uScriptCon_CompareString_A_25 = (System.String)local_24_System_String;
-            this.logic_uScriptCon_CompareString_B_25 = (System.String)local_26_System_String;
+            this.logic_uScriptCon_CompareString_A_25 = local_24_System_String;
+            this.logic_uScriptCon_CompareString_B_25 = local_26_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_25.In (this.logic_uScriptCon_CompareString_A_25, this.logic_uScriptCon_CompareString_B_25);
             bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_25.Same;
             if (test == true)
@@ -299,7 +299,7 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("99601df0-4d07-4226-8d4c-02c2aba84c76", "Delay", new ContinueExecution (this.Relay_In_29))) {return;}
-            this.logic_uScriptAct_Delay_Duration_29 = (System.Single)CoinMoveTime;
+            this.logic_uScriptAct_Delay_Duration_29 = CoinMoveTime;
             this.logic_uScriptAct_Delay_uScriptAct_Delay_29.In (this.logic_uScriptAct_Delay_Duration_29, this.logic_uScriptAct_Delay_SingleFrame_29);
             // Marks the delay as driven, so later ticks poll Relay_DrivenDelay_29 until the time
             // elapses.
@@ -324,7 +324,7 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("99601df0-4d07-4226-8d4c-02c2aba84c76", "Delay", new ContinueExecution (this.Relay_Stop_29))) {return;}
-            this.logic_uScriptAct_Delay_Duration_29 = (System.Single)CoinMoveTime;
+            this.logic_uScriptAct_Delay_Duration_29 = CoinMoveTime;
             this.logic_uScriptAct_Delay_uScriptAct_Delay_29.Stop (this.logic_uScriptAct_Delay_Duration_29, this.logic_uScriptAct_Delay_SingleFrame_29);
             this.logic_uScriptAct_Delay_DrivenDelay_29 = true;
             bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_29.AfterDelay;
@@ -344,7 +344,7 @@ public partial class RewardSpawn : uScriptLogic
     private void Relay_DrivenDelay_29() {
         if (relayCallCount++ < MaxRelayCallCount) {
         {
-            this.logic_uScriptAct_Delay_Duration_29 = (System.Single)CoinMoveTime;
+            this.logic_uScriptAct_Delay_Duration_29 = CoinMoveTime;
             this.logic_uScriptAct_Delay_DrivenDelay_29 = this.logic_uScriptAct_Delay_uScriptAct_Delay_29.DrivenDelay ();
             // Both conditions are required, so the destroy fires once, when the driven delay
             // reports completion, and not on ticks where it is still running.
@@ -371,9 +371,9 @@ public partial class RewardSpawn : uScriptLogic
                 this.local_SpawnedRewardObject_UnityEngine_GameObject_previous = this.local_SpawnedRewardObject_UnityEngine_GameObject;
             }
             this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_30 = this.local_SpawnedRewardObject_UnityEngine_GameObject /* UnityEngine.GameObject */;
-            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_30 = (UnityEngine.Vector3)local_31_UnityEngine_Vector3;
-            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_30 = (System.Single)CoinMoveTime;
-            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_30 = (EaseType)local_32_EaseType;
+            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_30 = local_31_UnityEngine_Vector3;
+            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_30 = CoinMoveTime;
+            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_30 = local_32_EaseType;
             // The tween is started without waiting. Relay_In_29 runs right after it, and the
             // timing relies on both using CoinMoveTime.
             iTweenExtensions.MoveTo (this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_30, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_30);
@@ -398,7 +398,7 @@ public partial class RewardSpawn : uScriptLogic
             // Only time, delay and ease type keep their stored values here. The target object and
             // position are refreshed on every call.
             this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_34 = this.local_SpawnedRewardObject_UnityEngine_GameObject /* UnityEngine.GameObject */;
-            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_34 = (UnityEngine.Vector3)local_59_UnityEngine_Vector3;
+            this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_34 = local_59_UnityEngine_Vector3;
             iTweenExtensions.MoveTo (this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_go_34, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_position_34, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_time_34, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_delay_34, this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_34);
             this.Relay_In_35 ();
         }
@@ -516,7 +516,7 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("d0d3e9d2-5919-493d-b987-91391e3ef70a", "Spawn_Prefab", new ContinueExecution (this.Relay_In_41))) {return;}
-            this.logic_uScriptAct_SpawnPrefab_PrefabName_41 = (System.String)this.local_STR_Reward_System_String /* System.String */;
+            this.logic_uScriptAct_SpawnPrefab_PrefabName_41 = local_STR_Reward_System_String /* System.String */;
             this.logic_uScriptAct_SpawnPrefab_SpawnPoint_41 = this.owner_Connection_42 /* UnityEngine.GameObject */;
             this.logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_41.In (this.logic_uScriptAct_SpawnPrefab_PrefabName_41, this.logic_uScriptAct_SpawnPrefab_ResourcePath_41, this.logic_uScriptAct_SpawnPrefab_SpawnPoint_41, this.logic_uScriptAct_SpawnPrefab_SpawnedName_41, this.logic_uScriptAct_SpawnPrefab_LocationOffset_41, out this.logic_uScriptAct_SpawnPrefab_SpawnedGameObject_41, out this.logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_41);
             // Overwrites SpawnedRewardObject. Any reward spawned earlier is no longer referenced
@@ -552,7 +552,7 @@ public partial class RewardSpawn : uScriptLogic
         if (relayCallCount++ < MaxRelayCallCount) {
         {
             if (CheckDebugBreak ("0137a3da-38d9-4f7c-8845-28a20df96d08", "Spawn_Prefab", new ContinueExecution (this.Relay_In_44))) {return;}
-            this.logic_uScriptAct_SpawnPrefab_PrefabName_44 = (System.String)this.local_STR_Reward_System_String /* System.String */;
+            this.logic_uScriptAct_SpawnPrefab_PrefabName_44 = local_STR_Reward_System_String /* System.String */;
             this.logic_uScriptAct_SpawnPrefab_SpawnPoint_44 = this.owner_Connection_45 /* UnityEngine.GameObject */;
             this.logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_44.In (this.logic_uScriptAct_SpawnPrefab_PrefabName_44, this.logic_uScriptAct_SpawnPrefab_ResourcePath_44, this.logic_uScriptAct_SpawnPrefab_SpawnPoint_44, this.logic_uScriptAct_SpawnPrefab_SpawnedName_44, this.logic_uScriptAct_SpawnPrefab_LocationOffset_44, out this.logic_uScriptAct_SpawnPrefab_SpawnedGameObject_44, out this.logic_uScriptAct_SpawnPrefab_SpawnedInstancedID_44);
             this.local_SpawnedRewardObject_UnityEngine_GameObject = logic_uScriptAct_SpawnPrefab_SpawnedGameObject_44;

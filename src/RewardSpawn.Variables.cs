@@ -6,7 +6,7 @@ public partial class RewardSpawn : uScriptLogic
    /// Duration in seconds for the coin move; exposed so the inspector can tune it. A value of 0
    /// leaves no time for the tween to run.
    /// </summary>
-   public float CoinMoveTime = (float)1;
+   public float CoinMoveTime = 1;
    /// <summary>
    /// Appears here and again at the next "Ad4Penalty" field. Both copies must stay equal, or the
    /// sending side and the comparing side stop matching.
@@ -68,15 +68,15 @@ public partial class RewardSpawn : uScriptLogic
    /// Fixed vector (6, 6, -6) used with the ease below. The negative z is part of the value, not a
    /// sign slip to tidy away.
    /// </summary>
-   private UnityEngine.Vector3 local_31_UnityEngine_Vector3 = new UnityEngine.Vector3((float)6, (float)6, (float)-6);
+   private UnityEngine.Vector3 local_31_UnityEngine_Vector3 = new UnityEngine.Vector3(6, 6, -6);
    /// <summary>
    /// Quadratic ease-out: movement starts fast and slows near the end.
    /// </summary>
    private EaseType local_32_EaseType = EaseType.easeOutQuad;
-   private UnityEngine.Vector3 local_56_UnityEngine_Vector3 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   private UnityEngine.Vector3 local_59_UnityEngine_Vector3 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   private UnityEngine.Vector3 local_62_UnityEngine_Vector3 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   private UnityEngine.Vector3 local_65_UnityEngine_Vector3 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
+   private UnityEngine.Vector3 local_56_UnityEngine_Vector3 = new UnityEngine.Vector3(0, 0, 0);
+   private UnityEngine.Vector3 local_59_UnityEngine_Vector3 = new UnityEngine.Vector3(0, 0, 0);
+   private UnityEngine.Vector3 local_62_UnityEngine_Vector3 = new UnityEngine.Vector3(0, 0, 0);
+   private UnityEngine.Vector3 local_65_UnityEngine_Vector3 = new UnityEngine.Vector3(0, 0, 0);
    /// <summary>
    /// Signal name for the penalty outcome; it must match whatever listens for it.
    /// </summary>
@@ -99,11 +99,11 @@ public partial class RewardSpawn : uScriptLogic
    /// <summary>
    /// Camera-relative offset for the reward; the misspelled name is serialized and must stay as is.
    /// </summary>
-   public float RewCamOffest = (float)-4;
+   public float RewCamOffest = -4;
    /// <summary>
    /// Separate offset with the same default of -4; the two can be tuned apart.
    /// </summary>
-   public float RewCamStnOffset = (float)-4;
+   public float RewCamStnOffset = -4;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_1 = new uScriptCon_CompareString();
    System.String logic_uScriptCon_CompareString_A_1 = System.String.Empty;
    System.String logic_uScriptCon_CompareString_B_1 = System.String.Empty;
@@ -117,14 +117,14 @@ public partial class RewardSpawn : uScriptLogic
    /// <summary>
    /// The target is scaled to 10 on every axis, ten times the unit scale.
    /// </summary>
-   UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_5 = new UnityEngine.Vector3((float)10, (float)10, (float)10);
+   UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_5 = new UnityEngine.Vector3(10, 10, 10);
    bool logic_uScriptAct_SetGameObjectScale_Out_5 = true;
    uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_6 = new uScriptAct_SpawnPrefab();
    System.String logic_uScriptAct_SpawnPrefab_PrefabName_6 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_6 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_6 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_6 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_6 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_6 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_6 = true;
    uScriptAct_AccessListString logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12 = new uScriptAct_AccessListString();
    System.String[] logic_uScriptAct_AccessListString_StringList_12 = new System.String[] {};
    bool logic_uScriptAct_AccessListString_Out_12 = true;
@@ -154,7 +154,7 @@ public partial class RewardSpawn : uScriptLogic
    bool logic_uScriptCon_CompareString_Same_25 = true;
    bool logic_uScriptCon_CompareString_Different_25 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_29 = new uScriptAct_Delay();
-   bool logic_uScriptAct_Delay_Immediate_29 = (bool)true;
+   bool logic_uScriptAct_Delay_Immediate_29 = true;
    bool logic_uScriptAct_Delay_AfterDelay_29 = true;
    bool logic_uScriptAct_Delay_Stopped_29 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_35 = new uScriptAct_Delay();
@@ -163,41 +163,41 @@ public partial class RewardSpawn : uScriptLogic
    /// waits about as long as the move.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_35 = (float)0.2;
-   bool logic_uScriptAct_Delay_Immediate_35 = (bool)true;
+   bool logic_uScriptAct_Delay_Immediate_35 = true;
    bool logic_uScriptAct_Delay_AfterDelay_35 = true;
    bool logic_uScriptAct_Delay_Stopped_35 = true;
    uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_37 = new uScriptAct_SpawnPrefab();
    /// <summary>
    /// The banner prefab name is used by two spawn nodes; both must name the same asset.
    /// </summary>
-   System.String logic_uScriptAct_SpawnPrefab_PrefabName_37 = (string)"MyBanner";
+   System.String logic_uScriptAct_SpawnPrefab_PrefabName_37 = "MyBanner";
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_37 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_37 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_37 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_37 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_37 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_37 = true;
    uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_41 = new uScriptAct_SpawnPrefab();
    System.String logic_uScriptAct_SpawnPrefab_PrefabName_41 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_41 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_41 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_41 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_41 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_41 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_41 = true;
    uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_44 = new uScriptAct_SpawnPrefab();
    System.String logic_uScriptAct_SpawnPrefab_PrefabName_44 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_44 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_44 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_44 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_44 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_44 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_44 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_49 = new uScriptAct_Delay();
    /// <summary>
    /// This 0.35 s delay pairs with the one below; both have the same value.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_49 = (float)0.35;
-   bool logic_uScriptAct_Delay_Immediate_49 = (bool)true;
+   bool logic_uScriptAct_Delay_Immediate_49 = true;
    bool logic_uScriptAct_Delay_AfterDelay_49 = true;
    bool logic_uScriptAct_Delay_Stopped_49 = true;
    uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_50 = new uScriptAct_Delay();
    System.Single logic_uScriptAct_Delay_Duration_50 = (float)0.35;
-   bool logic_uScriptAct_Delay_Immediate_50 = (bool)true;
+   bool logic_uScriptAct_Delay_Immediate_50 = true;
    bool logic_uScriptAct_Delay_AfterDelay_50 = true;
    bool logic_uScriptAct_Delay_Stopped_50 = true;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_51 = new uScriptAct_Destroy();
@@ -223,7 +223,7 @@ public partial class RewardSpawn : uScriptLogic
    /// The longest delay in the sequence at 0.4 s.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_74 = (float)0.4;
-   bool logic_uScriptAct_Delay_Immediate_74 = (bool)true;
+   bool logic_uScriptAct_Delay_Immediate_74 = true;
    bool logic_uScriptAct_Delay_AfterDelay_74 = true;
    bool logic_uScriptAct_Delay_Stopped_74 = true;
    uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_75 = new uScriptAct_SpawnPrefab();
@@ -234,8 +234,8 @@ public partial class RewardSpawn : uScriptLogic
    System.String logic_uScriptAct_SpawnPrefab_PrefabName_75 = "ToonFire - Explosion 1 +Glow PS";
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_75 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_75 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_75 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_75 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_75 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_75 = true;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_78 = new uScriptAct_Destroy();
    UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_78 = new UnityEngine.GameObject[] {};
    bool logic_uScriptAct_Destroy_Out_78 = true;
@@ -245,7 +245,7 @@ public partial class RewardSpawn : uScriptLogic
    /// 0.25 s pause before the next destroy step.
    /// </summary>
    System.Single logic_uScriptAct_Delay_Duration_79 = (float)0.25;
-   bool logic_uScriptAct_Delay_Immediate_79 = (bool)true;
+   bool logic_uScriptAct_Delay_Immediate_79 = true;
    bool logic_uScriptAct_Delay_AfterDelay_79 = true;
    bool logic_uScriptAct_Delay_Stopped_79 = true;
    uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_80 = new uScriptAct_Destroy();
@@ -256,29 +256,29 @@ public partial class RewardSpawn : uScriptLogic
    /// <summary>
    /// Spawned by exact prefab name; spaces must match the asset.
    /// </summary>
-   System.String logic_uScriptAct_SpawnPrefab_PrefabName_82 = (string)"AdBox for Animation";
+   System.String logic_uScriptAct_SpawnPrefab_PrefabName_82 = "AdBox for Animation";
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_82 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_82 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_82 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_82 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_82 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_82 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_86 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_86 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_86 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_86 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_86 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_86 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_88 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_True_88 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_88 = (bool)true;
+   bool logic_uScriptCon_CompareBool_True_88 = true;
+   bool logic_uScriptCon_CompareBool_False_88 = true;
    uScriptAct_SendSignal logic_uScriptAct_SendSignal_uScriptAct_SendSignal_91 = new uScriptAct_SendSignal();
    System.String logic_uScriptAct_SendSignal_signalName_91 = System.String.Empty;
    bool logic_uScriptAct_SendSignal_Out_91 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_93 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_93 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_93 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_93 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_93 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_93 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_96 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_96 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_96 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_96 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_96 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_96 = true;
    uScriptAct_GetGameObjectsByTag logic_uScriptAct_GetGameObjectsByTag_uScriptAct_GetGameObjectsByTag_97 = new uScriptAct_GetGameObjectsByTag();
    System.String logic_uScriptAct_GetGameObjectsByTag_Tag_97 = System.String.Empty;
    bool logic_uScriptAct_GetGameObjectsByTag_Out_97 = true;
@@ -294,13 +294,13 @@ public partial class RewardSpawn : uScriptLogic
    /// <summary>
    /// Adds 1 per run, so each spent token raises the count by exactly one.
    /// </summary>
-   System.Int32[] logic_uScriptAct_AddInt_B_101 = new System.Int32[] {(int)1};
+   System.Int32[] logic_uScriptAct_AddInt_B_101 = new System.Int32[] { 1 };
    bool logic_uScriptAct_AddInt_Out_101 = true;
    uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_105 = new uScriptAct_SubtractInt();
    /// <summary>
    /// Subtracts 1 per run; the count can go below zero unless a compare stops it first.
    /// </summary>
-   System.Int32 logic_uScriptAct_SubtractInt_B_105 = (int)1;
+   System.Int32 logic_uScriptAct_SubtractInt_B_105 = 1;
    bool logic_uScriptAct_SubtractInt_Out_105 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_109 = new uScriptCon_CompareString();
    System.String logic_uScriptCon_CompareString_A_109 = System.String.Empty;
@@ -315,11 +315,11 @@ public partial class RewardSpawn : uScriptLogic
    bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_111 = true;
    bool logic_uScriptCon_CompareInt_LessThan_111 = true;
    uScriptAct_SpawnPrefab logic_uScriptAct_SpawnPrefab_uScriptAct_SpawnPrefab_112 = new uScriptAct_SpawnPrefab();
-   System.String logic_uScriptAct_SpawnPrefab_PrefabName_112 = (string)"MyBanner";
+   System.String logic_uScriptAct_SpawnPrefab_PrefabName_112 = "MyBanner";
    System.String logic_uScriptAct_SpawnPrefab_ResourcePath_112 = System.String.Empty;
    System.String logic_uScriptAct_SpawnPrefab_SpawnedName_112 = System.String.Empty;
-   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_112 = new UnityEngine.Vector3((float)0, (float)0, (float)0);
-   bool logic_uScriptAct_SpawnPrefab_Immediate_112 = (bool)true;
+   UnityEngine.Vector3 logic_uScriptAct_SpawnPrefab_LocationOffset_112 = new UnityEngine.Vector3(0, 0, 0);
+   bool logic_uScriptAct_SpawnPrefab_Immediate_112 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_117 = new uScriptCon_CompareString();
    System.String logic_uScriptCon_CompareString_A_117 = System.String.Empty;
    System.String logic_uScriptCon_CompareString_B_117 = System.String.Empty;
@@ -327,17 +327,17 @@ public partial class RewardSpawn : uScriptLogic
    bool logic_uScriptCon_CompareString_Different_117 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_119 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_119 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_119 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_119 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_119 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_119 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_122 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_122 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_122 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_122 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_122 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_122 = true;
    uScriptAct_Stopwatch logic_uScriptAct_Stopwatch_uScriptAct_Stopwatch_123 = new uScriptAct_Stopwatch();
    /// <summary>
    /// The stopwatch starts out flagged as started.
    /// </summary>
-   System.Boolean logic_uScriptAct_Stopwatch_Started_123 = (bool)true;
+   System.Boolean logic_uScriptAct_Stopwatch_Started_123 = true;
    bool logic_uScriptAct_Stopwatch_Stopped_123 = true;
    bool logic_uScriptAct_Stopwatch_Reset_123 = true;
    bool logic_uScriptAct_Stopwatch_CheckedTime_123 = true;
@@ -347,15 +347,15 @@ public partial class RewardSpawn : uScriptLogic
    bool logic_uScriptCon_CompareString_Same_126 = true;
    bool logic_uScriptCon_CompareString_Different_126 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_128 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_True_128 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_128 = (bool)true;
+   bool logic_uScriptCon_CompareBool_True_128 = true;
+   bool logic_uScriptCon_CompareBool_False_128 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_130 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_130 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_130 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_130 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_130 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_130 = true;
    uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_135 = new uScriptCon_CompareBool();
-   bool logic_uScriptCon_CompareBool_True_135 = (bool)true;
-   bool logic_uScriptCon_CompareBool_False_135 = (bool)true;
+   bool logic_uScriptCon_CompareBool_True_135 = true;
+   bool logic_uScriptCon_CompareBool_False_135 = true;
    uScriptAct_RoundFloat logic_uScriptAct_RoundFloat_uScriptAct_RoundFloat_136 = new uScriptAct_RoundFloat();
    bool logic_uScriptAct_RoundFloat_Out_136 = true;
    uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_138 = new uScriptAct_SubtractInt();
@@ -363,7 +363,7 @@ public partial class RewardSpawn : uScriptLogic
    /// Countdown base of 10: the result is 10 minus the rounded value, e.g. a rounded value of 4
    /// gives 6. A rounded value above 10 gives a negative number.
    /// </summary>
-   System.Int32 logic_uScriptAct_SubtractInt_A_138 = (int)10;
+   System.Int32 logic_uScriptAct_SubtractInt_A_138 = 10;
    bool logic_uScriptAct_SubtractInt_Out_138 = true;
    uScriptAct_IntToString logic_uScriptAct_IntToString_uScriptAct_IntToString_140 = new uScriptAct_IntToString();
    /// <summary>
@@ -384,12 +384,12 @@ public partial class RewardSpawn : uScriptLogic
    bool logic_uScriptAct_SetString_Out_144 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_145 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_145 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_145 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_145 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_145 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_145 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_148 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_148 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_148 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_148 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_148 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_148 = true;
    uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_149 = new uScriptCon_CompareString();
    System.String logic_uScriptCon_CompareString_A_149 = System.String.Empty;
    System.String logic_uScriptCon_CompareString_B_149 = System.String.Empty;
@@ -408,12 +408,12 @@ public partial class RewardSpawn : uScriptLogic
    bool logic_uScriptAct_SendSignal_Out_160 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_339 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_339 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_339 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_339 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_339 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_339 = true;
    uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_340 = new uScriptAct_SetBool();
    bool logic_uScriptAct_SetBool_Out_340 = true;
-   bool logic_uScriptAct_SetBool_SetTrue_340 = (bool)true;
-   bool logic_uScriptAct_SetBool_SetFalse_340 = (bool)true;
+   bool logic_uScriptAct_SetBool_SetTrue_340 = true;
+   bool logic_uScriptAct_SetBool_SetFalse_340 = true;
    private string event_UnityEngine_GameObject_Signal_0 = string.Empty;
    private string event_UnityEngine_GameObject_Signal_107 = string.Empty;
    private string event_UnityEngine_GameObject_Signal_116 = string.Empty;

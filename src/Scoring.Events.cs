@@ -10,54 +10,54 @@ public partial class Scoring : uScriptLogic
     private void SyncEventListeners() {
         // The _previous fields only track the last seen value. No listener depends on them here,
         // so this just keeps them current for change detection.
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_156_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_156 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_156_previous != property_active_Detox_ScriptEditor_Parameter_Instance_156 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_156_previous = property_active_Detox_ScriptEditor_Parameter_Instance_156;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_163_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_163 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_163_previous != property_active_Detox_ScriptEditor_Parameter_Instance_163 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_163_previous = property_active_Detox_ScriptEditor_Parameter_Instance_163;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_168_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_168 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_168_previous != property_active_Detox_ScriptEditor_Parameter_Instance_168 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_168_previous = property_active_Detox_ScriptEditor_Parameter_Instance_168;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_172_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_172 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_172_previous != property_active_Detox_ScriptEditor_Parameter_Instance_172 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_172_previous = property_active_Detox_ScriptEditor_Parameter_Instance_172;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_363_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_363 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_363_previous != property_active_Detox_ScriptEditor_Parameter_Instance_363 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_363_previous = property_active_Detox_ScriptEditor_Parameter_Instance_363;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_366_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_366 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_366_previous != property_active_Detox_ScriptEditor_Parameter_Instance_366 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_366_previous = property_active_Detox_ScriptEditor_Parameter_Instance_366;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_367_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_367 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_367_previous != property_active_Detox_ScriptEditor_Parameter_Instance_367 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_367_previous = property_active_Detox_ScriptEditor_Parameter_Instance_367;
         }
-        if ((UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_368_previous != (UnityEngine.Object)property_active_Detox_ScriptEditor_Parameter_Instance_368 || !m_RegisteredForEvents)
+        if (property_active_Detox_ScriptEditor_Parameter_Instance_368_previous != property_active_Detox_ScriptEditor_Parameter_Instance_368 || !m_RegisteredForEvents)
         {
             property_active_Detox_ScriptEditor_Parameter_Instance_368_previous = property_active_Detox_ScriptEditor_Parameter_Instance_368;
         }
         // The signal receiver is resolved lazily from uScript_MasterComponent.LatestMaster. It
         // stays null until a master exists, so the handler is retried every frame until it
         // attaches.
-        if ((UnityEngine.Object)null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_14 || !m_RegisteredForEvents)
+        if (null == event_UnityEngine_GameObject_Instance_14 || !m_RegisteredForEvents)
         {
             // This is reassigned on every pass where m_RegisteredForEvents is false, which covers
             // re-enable. If the master changed in the meantime, the handler is added to the new
             // master and the old one is no longer referenced.
             event_UnityEngine_GameObject_Instance_14 = uScript_MasterComponent.LatestMaster;
-            if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_14)
+            if (null != event_UnityEngine_GameObject_Instance_14)
             {
                 uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_14.GetComponent<uScript_ReceiveSignal>();
                 // Adds a uScript_ReceiveSignal when the master lacks one. Each graph that reaches
                 // this point shares that single component rather than creating duplicates.
-                if ((UnityEngine.Object)null == (UnityEngine.Object)receiver) {receiver = event_UnityEngine_GameObject_Instance_14.AddComponent<uScript_ReceiveSignal>();}
-                if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+                if (null == receiver) {receiver = event_UnityEngine_GameObject_Instance_14.AddComponent<uScript_ReceiveSignal>();}
+                if (null != receiver) { 
                     // The handler is added each time this block runs while the object is non-null.
                     // The block is entered only when the field is null or the script is
                     // unregistered, so OnDisable must remove the handler first to avoid a double
@@ -66,62 +66,62 @@ public partial class Scoring : uScriptLogic
                 }
             }
         }
-        if ((UnityEngine.Object)null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_15 || !m_RegisteredForEvents)
+        if (null == event_UnityEngine_GameObject_Instance_15 || !m_RegisteredForEvents)
         {
             event_UnityEngine_GameObject_Instance_15 = uScript_MasterComponent.LatestMaster;
-            if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_15)
+            if (null != event_UnityEngine_GameObject_Instance_15)
             {
                 uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_15.GetComponent<uScript_ReceiveSignal>();
-                if ((UnityEngine.Object)null == (UnityEngine.Object)receiver) {receiver = event_UnityEngine_GameObject_Instance_15.AddComponent<uScript_ReceiveSignal>();}
-                if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+                if (null == receiver) {receiver = event_UnityEngine_GameObject_Instance_15.AddComponent<uScript_ReceiveSignal>();}
+                if (null != receiver) { 
                     receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_15);
                 }
             }
         }
-        if ((UnityEngine.Object)null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_17 || !m_RegisteredForEvents)
+        if (null == event_UnityEngine_GameObject_Instance_17 || !m_RegisteredForEvents)
         {
             event_UnityEngine_GameObject_Instance_17 = uScript_MasterComponent.LatestMaster;
-            if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_17)
+            if (null != event_UnityEngine_GameObject_Instance_17)
             {
                 uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_17.GetComponent<uScript_ReceiveSignal>();
-                if ((UnityEngine.Object)null == (UnityEngine.Object)receiver) {receiver = event_UnityEngine_GameObject_Instance_17.AddComponent<uScript_ReceiveSignal>();}
-                if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+                if (null == receiver) {receiver = event_UnityEngine_GameObject_Instance_17.AddComponent<uScript_ReceiveSignal>();}
+                if (null != receiver) { 
                     receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_17);
                 }
             }
         }
-        if ((UnityEngine.Object)null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_91 || !m_RegisteredForEvents)
+        if (null == event_UnityEngine_GameObject_Instance_91 || !m_RegisteredForEvents)
         {
             event_UnityEngine_GameObject_Instance_91 = uScript_MasterComponent.LatestMaster;
-            if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_91)
+            if (null != event_UnityEngine_GameObject_Instance_91)
             {
                 uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_91.GetComponent<uScript_ReceiveSignal>();
-                if ((UnityEngine.Object)null == (UnityEngine.Object)receiver) {receiver = event_UnityEngine_GameObject_Instance_91.AddComponent<uScript_ReceiveSignal>();}
-                if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+                if (null == receiver) {receiver = event_UnityEngine_GameObject_Instance_91.AddComponent<uScript_ReceiveSignal>();}
+                if (null != receiver) { 
                     receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_91);
                 }
             }
         }
-        if ((UnityEngine.Object)null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_122 || !m_RegisteredForEvents)
+        if (null == event_UnityEngine_GameObject_Instance_122 || !m_RegisteredForEvents)
         {
             event_UnityEngine_GameObject_Instance_122 = uScript_MasterComponent.LatestMaster;
-            if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_122)
+            if (null != event_UnityEngine_GameObject_Instance_122)
             {
                 uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_122.GetComponent<uScript_ReceiveSignal>();
-                if ((UnityEngine.Object)null == (UnityEngine.Object)receiver) {receiver = event_UnityEngine_GameObject_Instance_122.AddComponent<uScript_ReceiveSignal>();}
-                if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+                if (null == receiver) {receiver = event_UnityEngine_GameObject_Instance_122.AddComponent<uScript_ReceiveSignal>();}
+                if (null != receiver) { 
                     receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_122);
                 }
             }
         }
-        if ((UnityEngine.Object)null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_153 || !m_RegisteredForEvents)
+        if (null == event_UnityEngine_GameObject_Instance_153 || !m_RegisteredForEvents)
         {
             event_UnityEngine_GameObject_Instance_153 = uScript_MasterComponent.LatestMaster;
-            if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_153)
+            if (null != event_UnityEngine_GameObject_Instance_153)
             {
                 uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_153.GetComponent<uScript_ReceiveSignal>();
-                if ((UnityEngine.Object)null == (UnityEngine.Object)receiver) {receiver = event_UnityEngine_GameObject_Instance_153.AddComponent<uScript_ReceiveSignal>();}
-                if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+                if (null == receiver) {receiver = event_UnityEngine_GameObject_Instance_153.AddComponent<uScript_ReceiveSignal>();}
+                if (null != receiver) { 
                     receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_153);
                 }
             }
@@ -133,85 +133,85 @@ public partial class Scoring : uScriptLogic
     /// scene does no harm.
     /// </summary>
     private void UnregisterEventListeners() {
-        if ((UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_63)
+        if (null != owner_Connection_63)
         {
             uScript_Global globalComponent = owner_Connection_63.GetComponent<uScript_Global>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)globalComponent) { 
+            if (null != globalComponent) { 
                 // Removing with a freshly constructed delegate still works because delegates that
                 // target the same method on the same instance compare equal.
                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_62);
                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptLateStart_62);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_79)
+        if (null != owner_Connection_79)
         {
             uScript_ReceiveSignal receiver = owner_Connection_79.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_0);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_95)
+        if (null != owner_Connection_95)
         {
             uScript_ReceiveSignal receiver = owner_Connection_95.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_84);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_106)
+        if (null != owner_Connection_106)
         {
             uScript_ReceiveSignal receiver = owner_Connection_106.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_107);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)owner_Connection_115)
+        if (null != owner_Connection_115)
         {
             uScript_ReceiveSignal receiver = owner_Connection_115.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_114);
             }
         }
         // These event fields are not cleared after removal. SyncEventListeners still re-subscribes
         // on re-enable because m_RegisteredForEvents is set to false in OnDisable.
-        if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_14)
+        if (null != event_UnityEngine_GameObject_Instance_14)
         {
             uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_14.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_14);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_15)
+        if (null != event_UnityEngine_GameObject_Instance_15)
         {
             uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_15.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_15);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_17)
+        if (null != event_UnityEngine_GameObject_Instance_17)
         {
             uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_17.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_17);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_91)
+        if (null != event_UnityEngine_GameObject_Instance_91)
         {
             uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_91.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_91);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_122)
+        if (null != event_UnityEngine_GameObject_Instance_122)
         {
             uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_122.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_122);
             }
         }
-        if ((UnityEngine.Object)null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_153)
+        if (null != event_UnityEngine_GameObject_Instance_153)
         {
             uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_153.GetComponent<uScript_ReceiveSignal>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)receiver) { 
+            if (null != receiver) { 
                 receiver.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_153);
             }
         }
