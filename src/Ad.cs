@@ -620,8 +620,7 @@ public class Ad : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_1 = true;
             // Usually false right after In. The signal then fires later from Relay_DrivenDelay_1
             // in Update.
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_1.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_1.AfterDelay == true)
             {
                 Relay_SendSignal_34();
             }
@@ -643,8 +642,7 @@ public class Ad : uScriptLogic
             logic_uScriptAct_Delay_Duration_1 = local_4_System_Single;
             logic_uScriptAct_Delay_uScriptAct_Delay_1.Stop(logic_uScriptAct_Delay_Duration_1, logic_uScriptAct_Delay_SingleFrame_1);
             logic_uScriptAct_Delay_DrivenDelay_1 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_1.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_1.AfterDelay == true)
             {
                 Relay_SendSignal_34();
             }
@@ -788,8 +786,7 @@ public class Ad : uScriptLogic
             tags_8.AddRange(local_10_System_StringArray);
             logic_uScriptCon_GameObjectHasTag_Tag_8 = tags_8.ToArray();
             logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_8.In(logic_uScriptCon_GameObjectHasTag_GameObject_8, logic_uScriptCon_GameObjectHasTag_Tag_8);
-            bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_8.HasTag;
-            if (test == true)
+            if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_8.HasTag == true)
             {
                 Relay_RotateAdd_15();
             }
@@ -813,8 +810,7 @@ public class Ad : uScriptLogic
             }
             logic_uScriptAct_Delay_uScriptAct_Delay_11.In(logic_uScriptAct_Delay_Duration_11, logic_uScriptAct_Delay_SingleFrame_11);
             logic_uScriptAct_Delay_DrivenDelay_11 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_11.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_11.AfterDelay == true)
             {
                 Relay_In_8();
             }
@@ -835,8 +831,7 @@ public class Ad : uScriptLogic
             }
             logic_uScriptAct_Delay_uScriptAct_Delay_11.Stop(logic_uScriptAct_Delay_Duration_11, logic_uScriptAct_Delay_SingleFrame_11);
             logic_uScriptAct_Delay_DrivenDelay_11 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_11.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_11.AfterDelay == true)
             {
                 Relay_In_8();
             }
@@ -929,8 +924,7 @@ public class Ad : uScriptLogic
             tags_18.AddRange(local_19_System_StringArray);
             logic_uScriptCon_GameObjectHasTag_Tag_18 = tags_18.ToArray();
             logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_18.In(logic_uScriptCon_GameObjectHasTag_GameObject_18, logic_uScriptCon_GameObjectHasTag_Tag_18);
-            bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_18.HasTag;
-            if (test == true)
+            if (logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_18.HasTag == true)
             {
                 Relay_In_1();
             }
@@ -954,8 +948,7 @@ public class Ad : uScriptLogic
             }
             logic_uScriptAct_Delay_uScriptAct_Delay_21.In(logic_uScriptAct_Delay_Duration_21, logic_uScriptAct_Delay_SingleFrame_21);
             logic_uScriptAct_Delay_DrivenDelay_21 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay == true)
             {
                 Relay_In_18();
             }
@@ -976,8 +969,7 @@ public class Ad : uScriptLogic
             }
             logic_uScriptAct_Delay_uScriptAct_Delay_21.Stop(logic_uScriptAct_Delay_Duration_21, logic_uScriptAct_Delay_SingleFrame_21);
             logic_uScriptAct_Delay_DrivenDelay_21 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay == true)
             {
                 Relay_In_18();
             }
@@ -1019,8 +1011,7 @@ public class Ad : uScriptLogic
             logic_uScriptAct_Delay_Duration_23 = local_24_System_Single;
             logic_uScriptAct_Delay_uScriptAct_Delay_23.In(logic_uScriptAct_Delay_Duration_23, logic_uScriptAct_Delay_SingleFrame_23);
             logic_uScriptAct_Delay_DrivenDelay_23 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay == true)
             {
                 Relay_In_25();
             }
@@ -1042,8 +1033,7 @@ public class Ad : uScriptLogic
             logic_uScriptAct_Delay_Duration_23 = local_24_System_Single;
             logic_uScriptAct_Delay_uScriptAct_Delay_23.Stop(logic_uScriptAct_Delay_Duration_23, logic_uScriptAct_Delay_SingleFrame_23);
             logic_uScriptAct_Delay_DrivenDelay_23 = true;
-            bool test = logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay;
-            if (test == true)
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay == true)
             {
                 Relay_In_25();
             }
@@ -1142,8 +1132,7 @@ public class Ad : uScriptLogic
             logic_uScriptCon_StringContains_Target_28 = local_27_System_String;
             logic_uScriptCon_StringContains_Value_28 = local_29_System_String;
             logic_uScriptCon_StringContains_uScriptCon_StringContains_28.In(logic_uScriptCon_StringContains_Target_28, logic_uScriptCon_StringContains_Value_28);
-            bool test = logic_uScriptCon_StringContains_uScriptCon_StringContains_28.True;
-            if (test == true)
+            if (logic_uScriptCon_StringContains_uScriptCon_StringContains_28.True == true)
             {
                 Relay_In_30();
             }
@@ -1238,8 +1227,7 @@ public class Ad : uScriptLogic
             }
             logic_uScriptAct_SendSignal_signalName_34 = local_35_System_String;
             logic_uScriptAct_SendSignal_uScriptAct_SendSignal_34.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_34, logic_uScriptAct_SendSignal_signalName_34);
-            bool test = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_34.Out;
-            if (test == true)
+            if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_34.Out == true)
             {
                 Relay_In_2();
             }

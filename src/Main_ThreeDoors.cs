@@ -815,8 +815,7 @@ void Relay_In_1() {
 		logic_uScriptAct_Destroy_Target_1 = tempList_Target_1.ToArray();
 		logic_uScriptAct_Destroy_uScriptAct_Destroy_1.In(logic_uScriptAct_Destroy_Target_1, logic_uScriptAct_Destroy_DelayTime_1);
 		logic_uScriptAct_Destroy_WaitOneTick_1 = true;
-		bool test_0 = logic_uScriptAct_Destroy_uScriptAct_Destroy_1.ObjectsDestroyed;
-		if (test_0 == true)
+		if (logic_uScriptAct_Destroy_uScriptAct_Destroy_1.ObjectsDestroyed == true)
 		{
 			Relay_In_15();
 		}
@@ -1069,8 +1068,7 @@ void Relay_In_16() {
 		logic_uScriptCon_CompareString_A_16 = local_14_System_String;
 		logic_uScriptCon_CompareString_B_16 = local_17_System_String;
 		logic_uScriptCon_CompareString_uScriptCon_CompareString_16.In(logic_uScriptCon_CompareString_A_16, logic_uScriptCon_CompareString_B_16);
-		bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_16.Same;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareString_uScriptCon_CompareString_16.Same == true)
 		{
 			Relay_MoveTo_24();
 		}
@@ -1110,8 +1108,7 @@ void Relay_In_18() {
 			tempList_Target_18.Add(local_SpawnedDoorSet_UnityEngine_GameObject);
 		logic_uScriptAct_MoveToLocation_targetArray_18 = tempList_Target_18.ToArray();
 		logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18.In(logic_uScriptAct_MoveToLocation_targetArray_18, logic_uScriptAct_MoveToLocation_location_18, logic_uScriptAct_MoveToLocation_asOffset_18, logic_uScriptAct_MoveToLocation_totalTime_18);
-		bool test_0 = logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18.Out == true)
 		{
 			Relay_False_30();
 		}
@@ -1134,8 +1131,7 @@ void Relay_Cancel_18() {
 			tempList_Target_18.Add(local_SpawnedDoorSet_UnityEngine_GameObject);
 		logic_uScriptAct_MoveToLocation_targetArray_18 = tempList_Target_18.ToArray();
 		logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18.Cancel(logic_uScriptAct_MoveToLocation_targetArray_18, logic_uScriptAct_MoveToLocation_location_18, logic_uScriptAct_MoveToLocation_asOffset_18, logic_uScriptAct_MoveToLocation_totalTime_18);
-		bool test_0 = logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_18.Out == true)
 		{
 			Relay_False_30();
 		}
@@ -1229,8 +1225,7 @@ void Relay_In_25() {
 		logic_uScriptAct_Delay_Duration_25 = DoorSpeed;
 		logic_uScriptAct_Delay_uScriptAct_Delay_25.In(logic_uScriptAct_Delay_Duration_25, logic_uScriptAct_Delay_SingleFrame_25);
 		this.logic_uScriptAct_Delay_DrivenDelay_25 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay == true)
 		{
 			Relay_In_1();
 		}
@@ -1248,8 +1243,7 @@ void Relay_Stop_25() {
 		logic_uScriptAct_Delay_Duration_25 = DoorSpeed;
 		logic_uScriptAct_Delay_uScriptAct_Delay_25.Stop(logic_uScriptAct_Delay_Duration_25, logic_uScriptAct_Delay_SingleFrame_25);
 		this.logic_uScriptAct_Delay_DrivenDelay_25 = true;
-		bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay;
-		if (test_0 == true)
+		if (logic_uScriptAct_Delay_uScriptAct_Delay_25.AfterDelay == true)
 		{
 			Relay_In_1();
 		}
@@ -1285,8 +1279,7 @@ void Relay_True_30() {
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_30.True(out logic_uScriptAct_SetBool_Target_30);
 		property_active_Detox_ScriptEditor_Parameter_active_29 = logic_uScriptAct_SetBool_Target_30;
 		property_active_Detox_ScriptEditor_Parameter_active_29_Set_Refresh();
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_30.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_30.Out == true)
 		{
 			Relay_False_41();
 		}
@@ -1309,8 +1302,7 @@ void Relay_False_30() {
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_30.False(out logic_uScriptAct_SetBool_Target_30);
 		property_active_Detox_ScriptEditor_Parameter_active_29 = logic_uScriptAct_SetBool_Target_30;
 		property_active_Detox_ScriptEditor_Parameter_active_29_Set_Refresh();
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_30.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_30.Out == true)
 		{
 			Relay_False_41();
 		}
@@ -1338,8 +1330,7 @@ void Relay_In_36() {
             if (CheckDebugBreak("cac7c474-e31c-4b26-a7aa-9fa1d40d25af", @"Compare_Bool", new ContinueExecution(this.Relay_In_36))) {return;}
 		logic_uScriptCon_CompareBool_Bool_36 = local_35_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.In(logic_uScriptCon_CompareBool_Bool_36);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.True;
-		if (test_0 == true)
+		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_36.True == true)
 		{
 			Relay_In_38();
 		}
@@ -1487,8 +1478,7 @@ void Relay_True_41() {
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_41.True(out logic_uScriptAct_SetBool_Target_41);
 		property_active_Detox_ScriptEditor_Parameter_active_42 = logic_uScriptAct_SetBool_Target_41;
 		property_active_Detox_ScriptEditor_Parameter_active_42_Set_Refresh();
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_41.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_41.Out == true)
 		{
 			Relay_False_43();
 		}
@@ -1507,8 +1497,7 @@ void Relay_False_41() {
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_41.False(out logic_uScriptAct_SetBool_Target_41);
 		property_active_Detox_ScriptEditor_Parameter_active_42 = logic_uScriptAct_SetBool_Target_41;
 		property_active_Detox_ScriptEditor_Parameter_active_42_Set_Refresh();
-		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_41.Out;
-		if (test_0 == true)
+		if (logic_uScriptAct_SetBool_uScriptAct_SetBool_41.Out == true)
 		{
 			Relay_False_43();
 		}

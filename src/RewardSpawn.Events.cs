@@ -445,10 +445,9 @@ public partial class RewardSpawn : uScriptLogic
          logic_uScriptCon_CompareString_A_1 = local_STR_Reward_System_String;
          logic_uScriptCon_CompareString_B_1 = local_2_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_1.In(logic_uScriptCon_CompareString_A_1, logic_uScriptCon_CompareString_B_1);
-         bool Same = logic_uScriptCon_CompareString_uScriptCon_CompareString_1.Same;
          // Only an exact match continues to Spawn Prefab 41. A mismatch ends the chain without
          // logging anything.
-         if ( Same )
+         if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_1.Same )
          {
             Relay_In_41();
          }
@@ -465,9 +464,8 @@ public partial class RewardSpawn : uScriptLogic
          if (CheckDebugBreak("df50fc68-6113-4e66-9709-7c5d0cfacc34", "Send_Signal", Relay_SendSignal_4)) return;
          logic_uScriptAct_SendSignal_signalName_4 = local_8_System_String;
          logic_uScriptAct_SendSignal_uScriptAct_SendSignal_4.SendSignal(logic_uScriptAct_SendSignal_objectToSignal_4, logic_uScriptAct_SendSignal_signalName_4);
-         bool Out = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_4.Out;
          // The follow-up delay, Relay_In_50, runs only when SendSignal reports Out.
-         if ( Out )
+         if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_4.Out )
          {
             Relay_In_50();
          }
@@ -496,10 +494,9 @@ public partial class RewardSpawn : uScriptLogic
          SpawnedRewardObject_UnityEngine_GameObject_as_list.Add(local_SpawnedRewardObject_UnityEngine_GameObject);
          logic_uScriptAct_SetGameObjectScale_Target_5 = SpawnedRewardObject_UnityEngine_GameObject_as_list.ToArray();
          logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.In(logic_uScriptAct_SetGameObjectScale_Target_5, logic_uScriptAct_SetGameObjectScale_Scale_5);
-         bool Out = logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.Out;
          // The onward signal is sent only when the scale node reports Out. If it does not, the
          // chain stops here and Send Signal 22 never fires.
-         if ( Out )
+         if ( logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_5.Out )
          {
             Relay_SendSignal_22();
          }

@@ -35,8 +35,7 @@ public partial class RewardSpawn : uScriptLogic
             this.local_STR_Reward_System_String = this.logic_uScriptAct_AccessListString_Value_12;
             // Out is read from the node after the call rather than from a return value. The branch
             // runs only when the node reports a value was produced.
-            bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out;
-            if (test == true)
+            if (this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out == true)
             {
                     // All three comparisons run in this fixed order on the same picked string.
                     // Each compares it against a different constant, so at most the branches whose
@@ -64,8 +63,7 @@ public partial class RewardSpawn : uScriptLogic
             }
             this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Last (this.logic_uScriptAct_AccessListString_StringList_12, this.logic_uScriptAct_AccessListString_Index_12, out this.logic_uScriptAct_AccessListString_Value_12);
             this.local_STR_Reward_System_String = this.logic_uScriptAct_AccessListString_Value_12;
-            bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out;
-            if (test == true)
+            if (this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out == true)
             {
                     this.Relay_In_15 ();
                     this.Relay_In_1 ();
@@ -91,8 +89,7 @@ public partial class RewardSpawn : uScriptLogic
             }
             this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Random (this.logic_uScriptAct_AccessListString_StringList_12, this.logic_uScriptAct_AccessListString_Index_12, out this.logic_uScriptAct_AccessListString_Value_12);
             this.local_STR_Reward_System_String = this.logic_uScriptAct_AccessListString_Value_12;
-            bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out;
-            if (test == true)
+            if (this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out == true)
             {
                     this.Relay_In_15 ();
                     this.Relay_In_1 ();
@@ -119,8 +116,7 @@ public partial class RewardSpawn : uScriptLogic
             }
             this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.AtIndex (this.logic_uScriptAct_AccessListString_StringList_12, this.logic_uScriptAct_AccessListString_Index_12, out this.logic_uScriptAct_AccessListString_Value_12);
             this.local_STR_Reward_System_String = this.logic_uScriptAct_AccessListString_Value_12;
-            bool test = this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out;
-            if (test == true)
+            if (this.logic_uScriptAct_AccessListString_uScriptAct_AccessListString_12.Out == true)
             {
                     this.Relay_In_15 ();
                     this.Relay_In_1 ();
@@ -198,8 +194,7 @@ public partial class RewardSpawn : uScriptLogic
             this.logic_uScriptCon_CompareString_A_14 = this.local_STR_Reward_System_String /* System.String */;
             this.logic_uScriptCon_CompareString_B_14 = local_18_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_14.In (this.logic_uScriptCon_CompareString_A_14, this.logic_uScriptCon_CompareString_B_14);
-            bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_14.Same;
-            if (test == true)
+            if (this.logic_uScriptCon_CompareString_uScriptCon_CompareString_14.Same == true)
             {
                     this.Relay_In_44 ();
             }
@@ -218,8 +213,7 @@ public partial class RewardSpawn : uScriptLogic
             this.logic_uScriptCon_CompareString_A_15 = this.local_STR_Reward_System_String /* System.String */;
             this.logic_uScriptCon_CompareString_B_15 = local_3_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_15.In (this.logic_uScriptCon_CompareString_A_15, this.logic_uScriptCon_CompareString_B_15);
-            bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_15.Same;
-            if (test == true)
+            if (this.logic_uScriptCon_CompareString_uScriptCon_CompareString_15.Same == true)
             {
                     this.Relay_In_6 ();
             }
@@ -239,8 +233,7 @@ public partial class RewardSpawn : uScriptLogic
             if (CheckDebugBreak ("22cb5d0c-64c3-42d4-9268-dbe9f63f182f", "Send_Signal", new ContinueExecution (this.Relay_SendSignal_17))) {return;}
             this.logic_uScriptAct_SendSignal_signalName_17 = local_21_System_String;
             this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_17.SendSignal (this.logic_uScriptAct_SendSignal_objectToSignal_17, this.logic_uScriptAct_SendSignal_signalName_17);
-            bool test = this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_17.Out;
-            if (test == true)
+            if (this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_17.Out == true)
             {
                     this.Relay_In_51 ();
             }
@@ -258,8 +251,7 @@ public partial class RewardSpawn : uScriptLogic
             if (CheckDebugBreak ("29d85ece-0e25-4afa-bda3-35ce6663cc4a", "Send_Signal", new ContinueExecution (this.Relay_SendSignal_22))) {return;}
             this.logic_uScriptAct_SendSignal_signalName_22 = local_19_System_String;
             this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_22.SendSignal (this.logic_uScriptAct_SendSignal_objectToSignal_22, this.logic_uScriptAct_SendSignal_signalName_22);
-            bool test = this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_22.Out;
-            if (test == true)
+            if (this.logic_uScriptAct_SendSignal_uScriptAct_SendSignal_22.Out == true)
             {
                     this.Relay_In_49 ();
             }
@@ -279,8 +271,7 @@ public partial class RewardSpawn : uScriptLogic
             this.logic_uScriptCon_CompareString_A_25 = local_24_System_String;
             this.logic_uScriptCon_CompareString_B_25 = local_26_System_String;
             this.logic_uScriptCon_CompareString_uScriptCon_CompareString_25.In (this.logic_uScriptCon_CompareString_A_25, this.logic_uScriptCon_CompareString_B_25);
-            bool test = this.logic_uScriptCon_CompareString_uScriptCon_CompareString_25.Same;
-            if (test == true)
+            if (this.logic_uScriptCon_CompareString_uScriptCon_CompareString_25.Same == true)
             {
                     this.Relay_Random_12 ();
             }
@@ -306,8 +297,7 @@ public partial class RewardSpawn : uScriptLogic
             this.logic_uScriptAct_Delay_DrivenDelay_29 = true;
             // AfterDelay is true here only if the delay completes at once, for example with a zero
             // duration.
-            bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_29.AfterDelay;
-            if (test == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_29.AfterDelay == true)
             {
                     this.Relay_In_13 ();
             }
@@ -327,8 +317,7 @@ public partial class RewardSpawn : uScriptLogic
             this.logic_uScriptAct_Delay_Duration_29 = CoinMoveTime;
             this.logic_uScriptAct_Delay_uScriptAct_Delay_29.Stop (this.logic_uScriptAct_Delay_Duration_29, this.logic_uScriptAct_Delay_SingleFrame_29);
             this.logic_uScriptAct_Delay_DrivenDelay_29 = true;
-            bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_29.AfterDelay;
-            if (test == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_29.AfterDelay == true)
             {
                     this.Relay_In_13 ();
             }
@@ -416,8 +405,7 @@ public partial class RewardSpawn : uScriptLogic
             this.logic_uScriptAct_Delay_uScriptAct_Delay_35.In (this.logic_uScriptAct_Delay_Duration_35, this.logic_uScriptAct_Delay_SingleFrame_35);
             // Hands completion to the per-tick Relay_DrivenDelay_35, which starts Relay_MoveTo_30.
             this.logic_uScriptAct_Delay_DrivenDelay_35 = true;
-            bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_35.AfterDelay;
-            if (test == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_35.AfterDelay == true)
             {
                     this.Relay_MoveTo_30 ();
             }
@@ -432,8 +420,7 @@ public partial class RewardSpawn : uScriptLogic
             if (CheckDebugBreak ("e8002520-777b-4239-b802-14db2d293463", "Delay", new ContinueExecution (this.Relay_Stop_35))) {return;}
             this.logic_uScriptAct_Delay_uScriptAct_Delay_35.Stop (this.logic_uScriptAct_Delay_Duration_35, this.logic_uScriptAct_Delay_SingleFrame_35);
             this.logic_uScriptAct_Delay_DrivenDelay_35 = true;
-            bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_35.AfterDelay;
-            if (test == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_35.AfterDelay == true)
             {
                     this.Relay_MoveTo_30 ();
             }
@@ -576,8 +563,7 @@ public partial class RewardSpawn : uScriptLogic
             // Completion is handled by the driven-delay poll on later ticks. The immediate
             // AfterDelay check only catches a delay that is already over.
             this.logic_uScriptAct_Delay_DrivenDelay_49 = true;
-            bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay;
-            if (test == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay == true)
             {
                     this.Relay_In_54 ();
             }
@@ -595,8 +581,7 @@ public partial class RewardSpawn : uScriptLogic
             if (CheckDebugBreak ("3a9a2355-ea02-47fe-a61f-f8a4d8ee3ba3", "Delay", new ContinueExecution (this.Relay_Stop_49))) {return;}
             this.logic_uScriptAct_Delay_uScriptAct_Delay_49.Stop (this.logic_uScriptAct_Delay_Duration_49, this.logic_uScriptAct_Delay_SingleFrame_49);
             this.logic_uScriptAct_Delay_DrivenDelay_49 = true;
-            bool test = this.logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay;
-            if (test == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay == true)
             {
                     this.Relay_In_54 ();
             }

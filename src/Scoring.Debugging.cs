@@ -27,10 +27,9 @@ public partial class Scoring : uScriptLogic
         // the object the property belongs to, so it must follow the assignment.
         property_active_Detox_ScriptEditor_Parameter_active_368_Set_Refresh();
 
-            bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_369.Out;
         // The True and False inputs both continue to Relay_False_364 once the bool is set, so the
         // next node runs whichever value was written.
-        if (test_0 == true)
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_369.Out == true)
         {
             Relay_False_364();
         }
@@ -48,8 +47,7 @@ public partial class Scoring : uScriptLogic
         // Pushes the new value to the object; the field assignment alone does not reach it.
         property_active_Detox_ScriptEditor_Parameter_active_368_Set_Refresh();
 
-            bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_369.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_SetBool_uScriptAct_SetBool_369.Out == true)
         {
             Relay_False_364();
         }
@@ -67,8 +65,7 @@ public partial class Scoring : uScriptLogic
             logic_uScriptAct_SendSignal_uScriptAct_SendSignal_378.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_378, logic_uScriptAct_SendSignal_signalName_378);
 
             // Relay_Play_137 runs only when SendSignal reports Out as true.
-            bool test_0 = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_378.Out;
-        if (test_0 == true)
+        if (logic_uScriptAct_SendSignal_uScriptAct_SendSignal_378.Out == true)
         {
             // The sound node plays only after the signal has been sent.
             Relay_Play_137();

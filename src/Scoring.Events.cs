@@ -539,8 +539,7 @@ public partial class Scoring : uScriptLogic
             local_Score_System_Int32 = logic_uScriptAct_AddInt_IntResult_4;
             // The display update continues only when the node reports Out. Otherwise the score has
             // still changed but the text is left as it was.
-            bool test4 = logic_uScriptAct_AddInt_uScriptAct_AddInt_4.Out;
-            if (test4) {
+            if (logic_uScriptAct_AddInt_uScriptAct_AddInt_4.Out) {
                 Relay_In_9();
             }
         }

@@ -23,8 +23,7 @@ local_10_System_String = logic_uScriptAct_IntToString_Result_9;
 {
 // Only a successful conversion goes on to padding. A failed one leaves the displayed score text as
 // it was.
-bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_9.Out;
-if ( test == true )
+if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_9.Out == true )
 {
 Relay_In_11();
 }
@@ -49,8 +48,7 @@ logic_uScriptAct_PadString_Target_11 = local_10_System_String;
 logic_uScriptAct_PadString_uScriptAct_PadString_11.In(logic_uScriptAct_PadString_Target_11, logic_uScriptAct_PadString_padSide_11, logic_uScriptAct_PadString_TotalWidth_11, logic_uScriptAct_PadString_padCharString_11, out logic_uScriptAct_PadString_Result_11);
 local_12_System_String = logic_uScriptAct_PadString_Result_11;
 {
-bool test = logic_uScriptAct_PadString_uScriptAct_PadString_11.Out;
-if ( test == true )
+if ( logic_uScriptAct_PadString_uScriptAct_PadString_11.Out == true )
 {
 Relay_In_13();
 }
@@ -135,8 +133,7 @@ logic_uScriptAct_AddInt_uScriptAct_AddInt_20.In(logic_uScriptAct_AddInt_A_20, lo
 // after the addition.
 local_Tokens_Total_System_Int32 = logic_uScriptAct_AddInt_IntResult_20;
 {
-bool test = logic_uScriptAct_AddInt_uScriptAct_AddInt_20.Out;
-if ( test == true )
+if ( logic_uScriptAct_AddInt_uScriptAct_AddInt_20.Out == true )
 {
 // The update runs in a fixed order: add, then convert to text, then pad, then set the display
 // (nodes 22, 25, 23).
@@ -162,8 +159,7 @@ logic_uScriptAct_IntToString_Target_22 = local_Tokens_Total_System_Int32;
 logic_uScriptAct_IntToString_uScriptAct_IntToString_22.In(logic_uScriptAct_IntToString_Target_22, logic_uScriptAct_IntToString_StandardFormat_22, logic_uScriptAct_IntToString_CustomFormat_22, logic_uScriptAct_IntToString_CustomCulture_22, out logic_uScriptAct_IntToString_Result_22);
 local_24_System_String = logic_uScriptAct_IntToString_Result_22;
 {
-bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_22.Out;
-if ( test == true )
+if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_22.Out == true )
 {
 Relay_In_25();
 }
@@ -207,8 +203,7 @@ logic_uScriptAct_PadString_Target_25 = local_24_System_String;
 logic_uScriptAct_PadString_uScriptAct_PadString_25.In(logic_uScriptAct_PadString_Target_25, logic_uScriptAct_PadString_padSide_25, logic_uScriptAct_PadString_TotalWidth_25, logic_uScriptAct_PadString_padCharString_25, out logic_uScriptAct_PadString_Result_25);
 local_21_System_String = logic_uScriptAct_PadString_Result_25;
 {
-bool test = logic_uScriptAct_PadString_uScriptAct_PadString_25.Out;
-if ( test == true )
+if ( logic_uScriptAct_PadString_uScriptAct_PadString_25.Out == true )
 {
 Relay_In_23();
 }
@@ -232,8 +227,7 @@ logic_uScriptCon_CompareString_A_32 = local_1_System_String;
 logic_uScriptCon_CompareString_B_32 = local_33_System_String;
 logic_uScriptCon_CompareString_uScriptCon_CompareString_32.In(logic_uScriptCon_CompareString_A_32, logic_uScriptCon_CompareString_B_32);
 {
-bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_32.Same;
-if ( test == true )
+if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_32.Same == true )
 {
 Relay_In_4();
 }
@@ -258,8 +252,7 @@ logic_uScriptCon_CompareString_A_34 = local_39_System_String;
 logic_uScriptCon_CompareString_B_34 = local_31_System_String;
 logic_uScriptCon_CompareString_uScriptCon_CompareString_34.In(logic_uScriptCon_CompareString_A_34, logic_uScriptCon_CompareString_B_34);
 {
-bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_34.Same;
-if ( test == true )
+if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_34.Same == true )
 {
 // The sound starts first. The token addition follows from the audio node's Out in Relay_Play_68.
 Relay_Play_68();
@@ -284,8 +277,7 @@ logic_uScriptCon_CompareString_A_35 = local_37_System_String;
 logic_uScriptCon_CompareString_B_35 = local_18_System_String;
 logic_uScriptCon_CompareString_uScriptCon_CompareString_35.In(logic_uScriptCon_CompareString_A_35, logic_uScriptCon_CompareString_B_35);
 {
-bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_35.Same;
-if ( test == true )
+if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_35.Same == true )
 {
 Relay_Play_71();
 }
@@ -310,8 +302,7 @@ logic_uScriptCon_CompareString_A_36 = local_38_System_String;
 logic_uScriptCon_CompareString_B_36 = local_16_System_String;
 logic_uScriptCon_CompareString_uScriptCon_CompareString_36.In(logic_uScriptCon_CompareString_A_36, logic_uScriptCon_CompareString_B_36);
 {
-bool test = logic_uScriptCon_CompareString_uScriptCon_CompareString_36.Same;
-if ( test == true )
+if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_36.Same == true )
 {
 Relay_Play_64();
 }
@@ -348,8 +339,7 @@ logic_uScriptAct_AddInt_uScriptAct_AddInt_40.In(logic_uScriptAct_AddInt_A_40, lo
 // the penalty.
 local_Tokens_Total_System_Int32 = logic_uScriptAct_AddInt_IntResult_40;
 {
-bool test = logic_uScriptAct_AddInt_uScriptAct_AddInt_40.Out;
-if ( test == true )
+if ( logic_uScriptAct_AddInt_uScriptAct_AddInt_40.Out == true )
 {
 // The penalty chain is add, then convert, then pad, then set the display (nodes 50, 44, 49).
 Relay_In_50();
@@ -375,8 +365,7 @@ logic_uScriptAct_PadString_Target_44 = local_48_System_String;
 logic_uScriptAct_PadString_uScriptAct_PadString_44.In(logic_uScriptAct_PadString_Target_44, logic_uScriptAct_PadString_padSide_44, logic_uScriptAct_PadString_TotalWidth_44, logic_uScriptAct_PadString_padCharString_44, out logic_uScriptAct_PadString_Result_44);
 local_47_System_String = logic_uScriptAct_PadString_Result_44;
 {
-bool test = logic_uScriptAct_PadString_uScriptAct_PadString_44.Out;
-if ( test == true )
+if ( logic_uScriptAct_PadString_uScriptAct_PadString_44.Out == true )
 {
 Relay_In_49();
 }
@@ -420,8 +409,7 @@ logic_uScriptAct_IntToString_Target_50 = local_Tokens_Total_System_Int32;
 logic_uScriptAct_IntToString_uScriptAct_IntToString_50.In(logic_uScriptAct_IntToString_Target_50, logic_uScriptAct_IntToString_StandardFormat_50, logic_uScriptAct_IntToString_CustomFormat_50, logic_uScriptAct_IntToString_CustomCulture_50, out logic_uScriptAct_IntToString_Result_50);
 local_48_System_String = logic_uScriptAct_IntToString_Result_50;
 {
-bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_50.Out;
-if ( test == true )
+if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_50.Out == true )
 {
 Relay_In_44();
 }
@@ -446,8 +434,7 @@ logic_uScriptAct_PadString_Target_52 = local_55_System_String;
 logic_uScriptAct_PadString_uScriptAct_PadString_52.In(logic_uScriptAct_PadString_Target_52, logic_uScriptAct_PadString_padSide_52, logic_uScriptAct_PadString_TotalWidth_52, logic_uScriptAct_PadString_padCharString_52, out logic_uScriptAct_PadString_Result_52);
 local_54_System_String = logic_uScriptAct_PadString_Result_52;
 {
-bool test = logic_uScriptAct_PadString_uScriptAct_PadString_52.Out;
-if ( test == true )
+if ( logic_uScriptAct_PadString_uScriptAct_PadString_52.Out == true )
 {
 Relay_In_56();
 }
@@ -475,8 +462,7 @@ property_text_Detox_ScriptEditor_Parameter_text_51_Set_Refresh();
 {
 // Unlike the other Set String nodes, this one carries on after setting the text and plays audio
 // node 74.
-bool test = logic_uScriptAct_SetString_uScriptAct_SetString_56.Out;
-if ( test == true )
+if ( logic_uScriptAct_SetString_uScriptAct_SetString_56.Out == true )
 {
 Relay_Play_74();
 }
@@ -500,8 +486,7 @@ logic_uScriptAct_IntToString_Target_57 = local_Tokens_Total_System_Int32;
 logic_uScriptAct_IntToString_uScriptAct_IntToString_57.In(logic_uScriptAct_IntToString_Target_57, logic_uScriptAct_IntToString_StandardFormat_57, logic_uScriptAct_IntToString_CustomFormat_57, logic_uScriptAct_IntToString_CustomCulture_57, out logic_uScriptAct_IntToString_Result_57);
 local_55_System_String = logic_uScriptAct_IntToString_Result_57;
 {
-bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_57.Out;
-if ( test == true )
+if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_57.Out == true )
 {
 Relay_In_52();
 }
@@ -525,8 +510,7 @@ logic_uScriptAct_SetInt_Value_59 = Tokens_Starting;
 logic_uScriptAct_SetInt_uScriptAct_SetInt_59.In(logic_uScriptAct_SetInt_Value_59, out logic_uScriptAct_SetInt_Target_59);
 local_Tokens_Total_System_Int32 = logic_uScriptAct_SetInt_Target_59;
 {
-bool test = logic_uScriptAct_SetInt_uScriptAct_SetInt_59.Out;
-if ( test == true )
+if ( logic_uScriptAct_SetInt_uScriptAct_SetInt_59.Out == true )
 {
 // The start-up chain is set the total, then convert, then pad, then set the display and play 74
 // (nodes 57, 52, 56).
@@ -663,8 +647,7 @@ logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_68.Play(logic_uScrip
 {
 // The tokens are added only if the audio node reports Out. If it does not, the sound may play but
 // the total stays the same.
-bool test = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_68.Out;
-if ( test == true )
+if ( logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_68.Out == true )
 {
 Relay_In_20();
 }
@@ -697,8 +680,7 @@ logic_uScriptAct_PlayAudioSource_audioClip_68 = SND_GotCoin;
 // still add Token_Amount to the total.
 logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_68.Stop(logic_uScriptAct_PlayAudioSource_target_68, logic_uScriptAct_PlayAudioSource_audioClip_68);
 {
-bool test = logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_68.Out;
-if ( test == true )
+if ( logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_68.Out == true )
 {
 // This is the same addition that follows Play, so Play and Stop each add tokens once.
 Relay_In_20();
