@@ -184,8 +184,7 @@ public partial class Scoring : uScriptLogic
          // The updated count is copied back so that later reads of local_82_System_Int32 see the
          // new value.
          local_82_System_Int32 = logic_uScriptCon_IntCounter_currentValue_80;
-         bool test_0 = logic_uScriptCon_IntCounter_uScriptCon_IntCounter_80 . EqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_IntCounter_uScriptCon_IntCounter_80.EqualTo == true )
          {
             // The milestone signal goes out before the next counter advances. Anything that reacts
             // to signal 89 therefore still sees the next counter's old value.
@@ -215,8 +214,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_IntCounter_B_80 = local_81_System_Int32;
          logic_uScriptCon_IntCounter_uScriptCon_IntCounter_80.Reset( logic_uScriptCon_IntCounter_A_80, logic_uScriptCon_IntCounter_B_80, out logic_uScriptCon_IntCounter_currentValue_80 );
          local_82_System_Int32 = logic_uScriptCon_IntCounter_currentValue_80;
-         bool test_0 = logic_uScriptCon_IntCounter_uScriptCon_IntCounter_80 . EqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_IntCounter_uScriptCon_IntCounter_80.EqualTo == true )
          {
             Relay_SendSignal_89();
             Relay_In_96();
@@ -259,8 +257,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_CompareString_A_85 = local_87_System_String;
          logic_uScriptCon_CompareString_B_85 = local_86_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_85.In( logic_uScriptCon_CompareString_A_85, logic_uScriptCon_CompareString_B_85 );
-         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_85 . Same;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_85.Same == true )
          {
             Relay_In_80();
          }
@@ -312,8 +309,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_CompareString_A_93 = local_92_System_String;
          logic_uScriptCon_CompareString_B_93 = local_94_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_93.In( logic_uScriptCon_CompareString_A_93, logic_uScriptCon_CompareString_B_93 );
-         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_93 . Same;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_93.Same == true )
          {
             Relay_Reset_80();
          }
@@ -340,8 +336,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_IntCounter_B_96 = local_99_System_Int32;
          logic_uScriptCon_IntCounter_uScriptCon_IntCounter_96.In( logic_uScriptCon_IntCounter_A_96, logic_uScriptCon_IntCounter_B_96, out logic_uScriptCon_IntCounter_currentValue_96 );
          local_98_System_Int32 = logic_uScriptCon_IntCounter_currentValue_96;
-         bool test_0 = logic_uScriptCon_IntCounter_uScriptCon_IntCounter_96 . EqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_IntCounter_uScriptCon_IntCounter_96.EqualTo == true )
          {
             // Reaching this counter's target advances the third counter before signal 104 is sent.
             // This is the reverse of the order used in Relay_In_80.
@@ -371,8 +366,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_IntCounter_B_96 = local_99_System_Int32;
          logic_uScriptCon_IntCounter_uScriptCon_IntCounter_96.Reset( logic_uScriptCon_IntCounter_A_96, logic_uScriptCon_IntCounter_B_96, out logic_uScriptCon_IntCounter_currentValue_96 );
          local_98_System_Int32 = logic_uScriptCon_IntCounter_currentValue_96;
-         bool test_0 = logic_uScriptCon_IntCounter_uScriptCon_IntCounter_96 . EqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_IntCounter_uScriptCon_IntCounter_96.EqualTo == true )
          {
             Relay_In_100();
             Relay_SendSignal_104();
@@ -400,8 +394,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_IntCounter_B_100 = local_103_System_Int32;
          logic_uScriptCon_IntCounter_uScriptCon_IntCounter_100.In( logic_uScriptCon_IntCounter_A_100, logic_uScriptCon_IntCounter_B_100, out logic_uScriptCon_IntCounter_currentValue_100 );
          local_102_System_Int32 = logic_uScriptCon_IntCounter_currentValue_100;
-         bool test_0 = logic_uScriptCon_IntCounter_uScriptCon_IntCounter_100 . EqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_IntCounter_uScriptCon_IntCounter_100.EqualTo == true )
          {
             Relay_SendSignal_111();
             Relay_SendSignal_117();
@@ -429,8 +422,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_IntCounter_B_100 = local_103_System_Int32;
          logic_uScriptCon_IntCounter_uScriptCon_IntCounter_100.Reset( logic_uScriptCon_IntCounter_A_100, logic_uScriptCon_IntCounter_B_100, out logic_uScriptCon_IntCounter_currentValue_100 );
          local_102_System_Int32 = logic_uScriptCon_IntCounter_currentValue_100;
-         bool test_0 = logic_uScriptCon_IntCounter_uScriptCon_IntCounter_100 . EqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_IntCounter_uScriptCon_IntCounter_100.EqualTo == true )
          {
             Relay_SendSignal_111();
             Relay_SendSignal_117();
@@ -484,8 +476,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_CompareString_A_109 = local_108_System_String;
          logic_uScriptCon_CompareString_B_109 = local_110_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_109.In( logic_uScriptCon_CompareString_A_109, logic_uScriptCon_CompareString_B_109 );
-         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_109 . Same;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_109.Same == true )
          {
             Relay_Reset_96();
          }
@@ -537,8 +528,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_CompareString_A_116 = local_113_System_String;
          logic_uScriptCon_CompareString_B_116 = local_112_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_116.In( logic_uScriptCon_CompareString_A_116, logic_uScriptCon_CompareString_B_116 );
-         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_116 . Same;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_116.Same == true )
          {
             Relay_Reset_100();
          }
@@ -580,8 +570,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_CompareString_A_121 = local_120_System_String;
          logic_uScriptCon_CompareString_B_121 = local_119_System_String;
          logic_uScriptCon_CompareString_uScriptCon_CompareString_121.In( logic_uScriptCon_CompareString_A_121, logic_uScriptCon_CompareString_B_121 );
-         bool test_0 = logic_uScriptCon_CompareString_uScriptCon_CompareString_121 . Same;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_121.Same == true )
          {
             Relay_In_132();
          }
@@ -620,8 +609,7 @@ public partial class Scoring : uScriptLogic
          // Assigning the property field alone does not update the bound text. The Set_Refresh call
          // is what applies it.
          property_text_Detox_ScriptEditor_Parameter_text_123_Set_Refresh();
-         bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_124 . Out;
-         if ( test_0 == true )
+         if ( logic_uScriptAct_SetString_uScriptAct_SetString_124.Out == true )
          {
             Relay_In_134();
          }
@@ -647,8 +635,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptAct_IntToString_Target_129 = local_Tokens_Total_System_Int32;
          logic_uScriptAct_IntToString_uScriptAct_IntToString_129.In( logic_uScriptAct_IntToString_Target_129, logic_uScriptAct_IntToString_StandardFormat_129, logic_uScriptAct_IntToString_CustomFormat_129, logic_uScriptAct_IntToString_CustomCulture_129, out logic_uScriptAct_IntToString_Result_129 );
          local_126_System_String = logic_uScriptAct_IntToString_Result_129;
-         bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_129 . Out;
-         if ( test_0 == true )
+         if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_129.Out == true )
          {
             Relay_In_138();
          }
@@ -684,8 +671,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptAct_AddInt_B_132 = bList.ToArray( );
          logic_uScriptAct_AddInt_uScriptAct_AddInt_132.In( logic_uScriptAct_AddInt_A_132, logic_uScriptAct_AddInt_B_132, out logic_uScriptAct_AddInt_IntResult_132, out logic_uScriptAct_AddInt_FloatResult_132 );
          local_Tokens_Total_System_Int32 = logic_uScriptAct_AddInt_IntResult_132;
-         bool test_0 = logic_uScriptAct_AddInt_uScriptAct_AddInt_132 . Out;
-         if ( test_0 == true )
+         if ( logic_uScriptAct_AddInt_uScriptAct_AddInt_132.Out == true )
          {
             // The text is refreshed only after the new total has been stored, so the screen never
             // shows the value from before the penalty.
@@ -752,8 +738,7 @@ public partial class Scoring : uScriptLogic
          logic_uScriptCon_CompareInt_A_134 = local_Tokens_Total_System_Int32;
          logic_uScriptCon_CompareInt_B_134 = Game_Over;
          logic_uScriptCon_CompareInt_uScriptCon_CompareInt_134.In( logic_uScriptCon_CompareInt_A_134, logic_uScriptCon_CompareInt_B_134 );
-         bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_134 . LessThanOrEqualTo;
-         if ( test_0 == true )
+         if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_134.LessThanOrEqualTo == true )
          {
             Relay_True_362();
          }
