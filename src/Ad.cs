@@ -230,19 +230,19 @@ public class Ad : uScriptLogic
             {
                 // The uScript_GameObject relay is added on demand, so the owner does not need it
                 // in advance.
-                uScript_GameObject p = owner_Connection_33.GetComponent<uScript_GameObject>();
-                if (null == p)
+                uScript_GameObject component = owner_Connection_33.GetComponent<uScript_GameObject>();
+                if (null == component)
                 {
-                    p = owner_Connection_33.AddComponent<uScript_GameObject>();
+                    component = owner_Connection_33.AddComponent<uScript_GameObject>();
                 }
-                if (null != p)
+                if (null != component)
                 {
                     // If RegisterForUnityHooks has already subscribed during this disabled/enabled
                     // cycle, these handlers are added a second time, and each Unity event then
                     // calls the relay twice.
-                    p.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_32);
-                    p.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_32);
-                    p.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_32);
+                    component.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_32);
+                    component.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_32);
+                    component.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_32);
                 }
             }
         }
@@ -260,16 +260,16 @@ public class Ad : uScriptLogic
         // UnregisterEventListeners removed.
         if (!m_RegisteredForEvents && null != owner_Connection_33)
         {
-            uScript_GameObject p = owner_Connection_33.GetComponent<uScript_GameObject>();
-            if (null == p)
+            uScript_GameObject component = owner_Connection_33.GetComponent<uScript_GameObject>();
+            if (null == component)
             {
-                p = owner_Connection_33.AddComponent<uScript_GameObject>();
+                component = owner_Connection_33.AddComponent<uScript_GameObject>();
             }
-            if (null != p)
+            if (null != component)
             {
-                p.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_32);
-                p.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_32);
-                p.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_32);
+                component.EnableEvent += new uScript_GameObject.uScriptEventHandler(Instance_EnableEvent_32);
+                component.DisableEvent += new uScript_GameObject.uScriptEventHandler(Instance_DisableEvent_32);
+                component.DestroyEvent += new uScript_GameObject.uScriptEventHandler(Instance_DestroyEvent_32);
             }
         }
     }
@@ -287,17 +287,17 @@ public class Ad : uScriptLogic
             event_UnityEngine_GameObject_Instance_26 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_26)
             {
-                uScript_ReceiveSignal p = event_UnityEngine_GameObject_Instance_26.GetComponent<uScript_ReceiveSignal>();
-                if (null == p)
+                uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_26.GetComponent<uScript_ReceiveSignal>();
+                if (null == receiver)
                 {
-                    p = event_UnityEngine_GameObject_Instance_26.AddComponent<uScript_ReceiveSignal>();
+                    receiver = event_UnityEngine_GameObject_Instance_26.AddComponent<uScript_ReceiveSignal>();
                 }
-                if (null != p)
+                if (null != receiver)
                 {
                     // Each pass through here adds one more handler. The pass happens on each
                     // unregistered sync, such as both OnEnable and Start, so one signal can reach
                     // this graph more than once.
-                    p.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_26);
+                    receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_26);
                 }
             }
         }

@@ -497,14 +497,14 @@ EaseType method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_40;
 		event_UnityEngine_GameObject_Instance_13 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_13)
 			{
-			uScript_ReceiveSignal method_Instance_13 = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_ReceiveSignal>();
-				if (null == method_Instance_13)
+			uScript_ReceiveSignal receiver = event_UnityEngine_GameObject_Instance_13.GetComponent<uScript_ReceiveSignal>();
+				if (null == receiver)
 				{
-				method_Instance_13 = event_UnityEngine_GameObject_Instance_13.AddComponent<uScript_ReceiveSignal>();
+				receiver = event_UnityEngine_GameObject_Instance_13.AddComponent<uScript_ReceiveSignal>();
 				}
-				if (null != method_Instance_13)
+				if (null != receiver)
 				{
-				method_Instance_13.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_13);
+				receiver.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_13);
 				}
 			}
 		}
@@ -513,16 +513,16 @@ EaseType method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_easeType_40;
 		event_UnityEngine_GameObject_Instance_21 = uScript_MasterComponent.LatestMaster;
 			if (null != event_UnityEngine_GameObject_Instance_21)
 			{
-			uScript_Update method_Instance_21 = event_UnityEngine_GameObject_Instance_21.GetComponent<uScript_Update>();
-				if (null == method_Instance_21)
+			uScript_Update component = event_UnityEngine_GameObject_Instance_21.GetComponent<uScript_Update>();
+				if (null == component)
 				{
-				method_Instance_21 = event_UnityEngine_GameObject_Instance_21.AddComponent<uScript_Update>();
+				component = event_UnityEngine_GameObject_Instance_21.AddComponent<uScript_Update>();
 				}
-				if (null != method_Instance_21)
+				if (null != component)
 				{
-				method_Instance_21.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_21);
-				method_Instance_21.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_21);
-				method_Instance_21.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_21);
+				component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_21);
+				component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_21);
+				component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_21);
 				}
 			}
 		}
